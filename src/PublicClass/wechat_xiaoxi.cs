@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Net;
+using System.Data.SqlClient;
+using WindowsFormsApplication1.DataClass;
+
+namespace WindowsFormsApplication1.PublicClass
+{
+    class wechat_xiaoxi
+    {
+        //SQL字符串转义，防止单引号破坏语句
+        private static string sql_str(string value)
+        {
+            // Doubles each single quote so a value can sit inside a quoted SQL literal, e.g.
+            // O'Neil becomes O''Neil; null passes through unchanged.
+            return value == null ? value : value.Replace("'", "''");
+        }
+        //输入老师名查询老师电话，并通过手机号查询老师openid
+        public static string get_teacher_openid(string tea_name)
+        {
+            string s = string.Empty;
+            string sql = "select tel from teacher_mail where teachername='"+sql_str(tea_name)+"'";
+            SqlDataReader reader = DBoperate.getreader(sql);
+            // Only the first matching row is read; if several teachers share a name, the first tel
+            // returned wins.
+            reader.Read();
+            if (reader.HasRows)
+            {
+                // A null tel becomes an empty string, so the second lookup runs with phone=''.
+                string tel = reader.IsDBNull(0) ? "" : reader.GetString(0);
+                string sql2 = "select openid from wx_login where phone='"+sql_str(tel)+"'";
+                SqlDataReader reader2 = DBoperate.getreader(sql2);
+                reader2.Read();
+                // Without a matching openid, s stays empty and the caller sends nothing.
+                if (reader2.HasRows)
+                ///检查是否存在该手机号对应的openid，假如有openid则赋值给S
+                {
+                    s = reader2.IsDBNull(0) ? "" : reader2.GetString(0);
+                }
+                reader2.Dispose();
+            }
+            reader.Dispose();
+            return s; 
+        }
+        //检索老师姓名openid，根据函数的输出结果发送消息
+        public static void fenpei_tongzhi(string tea_name, string stu_name)
+        {
+            string openid = string.Empty;
+            string resultfromweixin = string.Empty;
+            openid = get_teacher_openid(tea_name);//通过函数检索老师的openid
+            // An empty openid skips sending, leaving the result empty so no log row is written
+            // below.
+            if (openid.Length > 1)
+            {
+                resultfromweixin = fenpei_xiaoxi(openid, "YOUR_TEMPLATE_ID", "", "有新的学生分配给您：", stu_name, DateTime.Now.ToString(), "分配人："+main.teachername);//发送模板消息到老师的微信账户        
+            }
+            // Only a reply whose text contains "errmsg":"ok" is logged; any failure or empty reply
+            // writes nothing.
+            if (resultfromweixin.Contains("\"errmsg\":\"ok\"")) //如果返回的消息中包含ok，则在系统存储相应消息
+            {
+                string msgid = json.back_string_tojson(resultfromweixin).msgid; //获取返回的消息唯一键值并存储在系统中
+                // Column order matters: the teacher column gets the assigning user, stu_name gets
+                // the teacher name, and the student name goes into the notice text.
+                string sql4 = "insert into wx_xiaoxi_list(teacher,stu_name,datetime,xiaoxi_neirong,id)"+
+                                   "values('"+sql_str(main.teachername)+"','"+sql_str(tea_name)+"',(select getdate()),'"+sql_str(stu_name)+"的分配通知','"+sql_str(msgid)+"')";
+                DBoperate.sqloperate(sql4.ToString());
+            }
+     
+        }
+        //---学员分配信息模板-----//
+        public static string fenpei_xiaoxi( string openid, string template_id, string url, string first, string key1, string key2,  string end)
+        {
+            // Values are joined in without JSON escaping, so a double quote or backslash in any
+            // argument changes the request body.
+            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + first + "\"},\"keyword1\": { \"value\": \"" + key1 + "\"},\"keyword2\": { \"value\": \"" + key2 + "\"},\"remark\": {\"value\": \"" + end + "\" }}}";//固定消息格式
+            // A token is fetched on every send.
+            string s4 = json.get_token();//通过json获取token
+            WebClient client = new WebClient { Encoding = Encoding.UTF8 };
+            string a = client.UploadString("https://api.weixin.qq.com/cgi-bin/message/template/send?access_token=" + s4, s3);
+            return a;
+        }
+        //------排课提醒模板------//
+        public static string paike_xiaoxi(string openid, string template_id, string url, string first, string key1, string key2, string key3, string end)
+        {
+            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + first + "\"},\"keyword1\": { \"value\": \"" + key1 + "\"},\"keyword2\": { \"value\": \"" + key2 + "\"},\"keyword3\": { \"value\": \"" + key3 + "\"},\"remark\": {\"value\": \"" + end + "\" }}}";
+            string s4 = json.get_token();
+            WebClient client = new WebClient { Encoding = Encoding.UTF8 };
+            string a = client.UploadString("https://api.weixin.qq.com/cgi-bin/message/template/send?access_token=" + s4, s3);
+            return a;
+        }
+
+    }
+}

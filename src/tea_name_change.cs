@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+
+namespace WindowsFormsApplication1
+{
+    public partial class tea_name_change : Form
+    {
+        public tea_name_change()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the picker with every teacher name in query order. Type columns are read but not
+        /// used.
+        /// </summary>
+        private void tea_name_change_Load(object sender, EventArgs e)
+        {
+            string sqlstr = "select name,type,type2 from teacher";
+            SqlDataReader dr = DataClass.DBoperate.getreader(sqlstr);
+            string str = String.Empty;
+           
+            while (dr.Read())
+            {
+                str = dr.GetString(0);
+                comboBox1.Items.AddRange(new object[] { str} );               
+            }
+            // The reader is disposed only after the loop finishes, so an exception while reading
+            // leaves it open.
+            dr.Dispose();
+        }
+
+        /// <summary>
+        /// Carries the rename through every table that stores the teacher by name. Each update is a
+        /// separate statement with no transaction, so a failure partway leaves some tables on the
+        /// new name and some on the old.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            // The empty check runs before trimming, so a name of only spaces passes and is written
+            // as an empty string.
+            if (textBox1.Text == "")
+            {
+                MessageBox.Show("请输入新名字！");
+                textBox1.Focus();
+            }
+
+            else if (comboBox1.Text == "")
+            {
+                MessageBox.Show("请选择老师！");
+            }
+            else
+            {
+                PublicClass.processbar.bar_begin("正在为老师改名...");
+                string sqlstr;
+                // The new name is trimmed and single quotes are doubled so it can sit inside a
+                // quoted SQL literal, e.g. O'Neil becomes O''Neil.
+                string s1 = textBox1.Text.Trim().Replace("'", "''");
+                string s2;
+                // The combo box is a drop-down list, so this text is always one of the names
+                // loaded from the teacher table or empty.
+                string s3 = comboBox1.Text.Replace("'", "''");
+                string s4;
+
+                // Approval rows may name the same teacher as applicant and in up to three approver
+                // slots, so each column gets its own update.
+                sqlstr = "update gl_sp set sq_tea='" + s1 + "' where sq_tea='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update gl_sp set spr1='" + s1 + "' where spr1='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update gl_sp set spr2='" + s1 + "' where spr2='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update gl_sp set spr3='" + s1 + "' where spr3='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update gl_spr set spr1='" + s1 + "' where spr1='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update gl_spr set spr2='" + s1 + "' where spr2='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update gl_spr set spr3='" + s1 + "' where spr3='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                sqlstr = "update px_banji set creator='" + s1 + "' where creator='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_fee set jiluren='" + s1 + "' where jiluren='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_huifang set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_stu_base set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_teacher set creator='" + s1 + "' where creator='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                sqlstr = "update px_yiduiyi_pj set jiluren='" + s1 + "' where jiluren='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                sqlstr = "update student_base set zxteacher='" + s1 + "' where zxteacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set wateacher='" + s1 + "' where wateacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set wazg='" + s1 + "' where wazg='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set zxzg='" + s1 + "' where zxzg='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set jwteacher='" + s1 + "' where jwteacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set laiyuan='" + s1 + "' where laiyuan='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set lastmodifyer='" + s1 + "' where lastmodifyer='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set jwqianyueteacher='" + s1 + "' where jwqianyueteacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set jnqianyueteacher='" + s1 + "' where jnqianyueteacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                sqlstr = "update student_base set zlteacher='" + s1 + "' where zlteacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                sqlstr = "update student_filedir set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                // These four tables store the name followed by a colon, so both sides get ":"
+                // appended; matching on the bare name would update no rows there. For example, old
+                // "Li" and new "Wang" turn "Li:" into "Wang:".
+                s2 = textBox1.Text.Trim().Replace("'", "''")  + ":";
+                // The old name is trimmed here but not in s3, so the colon-suffixed tables may
+                // match a trimmed name while the plain tables match the name exactly as listed.
+                s4 = comboBox1.Text.Trim().Replace("'", "''")  + ":";
+
+                sqlstr = "update student_huifang set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_WAhuifang set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_jingwai set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_qianzheng set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_mianqian set send_teacher='" + s1 + "' where send_teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_mianqian set rev_teacher='" + s1 + "' where rev_teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_school_add set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_tixing set send_teacher='" + s1 + "' where send_teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_tixing set rev_teacher='" + s1 + "' where rev_teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_tuijian set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                // The teacher row itself is renamed after the referring tables. If other teachers
+                // share the old name, every one of them is renamed too.
+                sqlstr = "update teacher set name='" + s1 + "' where name='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update teacher_mail set teachername='" + s1 + "' where teachername='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                // These two repeat the earlier student_mianqian updates. By this point no rows
+                // still hold the old name, so they change nothing.
+                sqlstr = "update student_mianqian set send_teacher='" + s1 + "' where send_teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_mianqian set rev_teacher='" + s1 + "' where rev_teacher='" + (s3) + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                //删除微信推送设置
+                PublicClass.public_class.del_wx_phone(comboBox1.Text.Trim());  
+               
+                // The progress bar is only closed on the success path. An exception thrown by any
+                // update above leaves it open.
+                PublicClass.processbar.bar_end();
+                MessageBox.Show("更改完毕！");
+                this.Close();
+
+            }
+
+        }
+
+    }
+
+}
