@@ -137,6 +137,7 @@ namespace WindowsFormsApplication1
                                         + ",yuyan='" + int_yuyan + "'"
                                         + ",zuopin='" + int_zuopin + "'"
                                         + ",jingwai='" + int_jingwai + "'"
+                                        + ",dingjin='" + int_dingjin + "',qianyue_1='" + int_qianyue_1 + "',qianyue_2='" + int_qianyue_2 + "',dingjin_time='" + dingjin_time + "',qianyue1_time='" + qianyue1_time + "',qianyue2_time='" + qianyue2_time + "'"
                                         + ",daili='" + sql_escape(daili.Text.Trim()) + "'"
                                         + ",dailifee='" + int_dailifee + "'"
                                        + ",dailifee_1='" + int_daili_1 + "'"

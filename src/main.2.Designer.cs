@@ -475,9 +475,9 @@ namespace WindowsFormsApplication1 {
             this.tabPage11.Controls.Add(this.sq2);
             this.tabPage11.Controls.Add(this.qita2);
             this.tabPage11.Controls.Add(this.renzheng_time);
-            this.tabPage11.Controls.Add(this.TuitionFee);
+            this.tabPage11.Controls.Add(this.xuefei);
             this.tabPage11.Controls.Add(this.zhusu_time);
-            this.tabPage11.Controls.Add(this.Accommodation);
+            this.tabPage11.Controls.Add(this.zhusu);
             this.tabPage11.Controls.Add(this.xuefei_time);
             this.tabPage11.Controls.Add(this.sq1_time);
             this.tabPage11.Controls.Add(this.gongzheng);
@@ -581,13 +581,13 @@ namespace WindowsFormsApplication1 {
             // 
             // TuitionFee
             // 
-            this.TuitionFee.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.TuitionFee.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.TuitionFee.Location = new System.Drawing.Point(61, 43);
-            this.TuitionFee.Name = "xuefei";
-            this.TuitionFee.ReadOnly = true;
-            this.TuitionFee.Size = new System.Drawing.Size(42, 23);
-            this.TuitionFee.TabIndex = 220;
+            this.xuefei.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.xuefei.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.xuefei.Location = new System.Drawing.Point(61, 43);
+            this.xuefei.Name = "xuefei";
+            this.xuefei.ReadOnly = true;
+            this.xuefei.Size = new System.Drawing.Size(42, 23);
+            this.xuefei.TabIndex = 220;
             // 
             // zhusu_time
             // 
@@ -601,13 +601,13 @@ namespace WindowsFormsApplication1 {
             // 
             // Accommodation
             // 
-            this.Accommodation.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.Accommodation.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Accommodation.Location = new System.Drawing.Point(216, 43);
-            this.Accommodation.Name = "zhusu";
-            this.Accommodation.ReadOnly = true;
-            this.Accommodation.Size = new System.Drawing.Size(42, 23);
-            this.Accommodation.TabIndex = 222;
+            this.zhusu.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.zhusu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.zhusu.Location = new System.Drawing.Point(216, 43);
+            this.zhusu.Name = "zhusu";
+            this.zhusu.ReadOnly = true;
+            this.zhusu.Size = new System.Drawing.Size(42, 23);
+            this.zhusu.TabIndex = 222;
             // 
             // xuefei_time
             // 
@@ -748,7 +748,7 @@ namespace WindowsFormsApplication1 {
             this.tabPage9.Controls.Add(this.mqda_time);
             this.tabPage9.Controls.Add(this.dxqt_time);
             this.tabPage9.Controls.Add(this.dxqt);
-            this.tabPage9.Controls.Add(this.HousingCertificate);
+            this.tabPage9.Controls.Add(this.zfzm);
             this.tabPage9.Controls.Add(this.mqda);
             this.tabPage9.Controls.Add(this.diqian);
             this.tabPage9.Controls.Add(this.sanzheng_time);
@@ -756,7 +756,7 @@ namespace WindowsFormsApplication1 {
             this.tabPage9.Controls.Add(this.ztgh_time);
             this.tabPage9.Controls.Add(this.eef_time);
             this.tabPage9.Controls.Add(this.eef);
-            this.tabPage9.Controls.Add(this.DocumentApplication);
+            this.tabPage9.Controls.Add(this.ws);
             this.tabPage9.Controls.Add(this.ztgh);
             this.tabPage9.Controls.Add(this.sanzheng);
             this.tabPage9.Controls.Add(this.label31);
@@ -777,15 +777,15 @@ namespace WindowsFormsApplication1 {
             this.tabPage9.Controls.Add(this.jingwai2_time);
             this.tabPage9.Controls.Add(this.jingwai2);
             this.tabPage9.Controls.Add(this.jiangxuejin_time);
-            this.tabPage9.Controls.Add(this.Scholarship);
+            this.tabPage9.Controls.Add(this.jiangxuejin);
             this.tabPage9.Controls.Add(this.label48);
             this.tabPage9.Controls.Add(this.liuxue_time);
             this.tabPage9.Controls.Add(this.label46);
             this.tabPage9.Controls.Add(this.label47);
-            this.tabPage9.Controls.Add(this.StudyAbroadInfo);
+            this.tabPage9.Controls.Add(this.tb_liuxue);
             this.tabPage9.Controls.Add(this.label53);
-            this.tabPage9.Controls.Add(this.PortfolioInfo);
-            this.tabPage9.Controls.Add(this.LanguageInfo);
+            this.tabPage9.Controls.Add(this.tb_zuopin);
+            this.tabPage9.Controls.Add(this.tb_yuyan);
             this.tabPage9.Controls.Add(this.label68);
             this.tabPage9.Controls.Add(this.tb_jingwai);
             this.tabPage9.Controls.Add(this.label63);
@@ -852,13 +852,13 @@ namespace WindowsFormsApplication1 {
             // 
             // HousingCertificate
             // 
-            this.HousingCertificate.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.HousingCertificate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.HousingCertificate.Location = new System.Drawing.Point(215, 113);
-            this.HousingCertificate.Name = "zfzm";
-            this.HousingCertificate.ReadOnly = true;
-            this.HousingCertificate.Size = new System.Drawing.Size(42, 23);
-            this.HousingCertificate.TabIndex = 190;
+            this.zfzm.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.zfzm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.zfzm.Location = new System.Drawing.Point(215, 113);
+            this.zfzm.Name = "zfzm";
+            this.zfzm.ReadOnly = true;
+            this.zfzm.Size = new System.Drawing.Size(42, 23);
+            this.zfzm.TabIndex = 190;
             // 
             // mqda
             // 
@@ -932,13 +932,13 @@ namespace WindowsFormsApplication1 {
             // 
             // DocumentApplication
             // 
-            this.DocumentApplication.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.DocumentApplication.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.DocumentApplication.Location = new System.Drawing.Point(215, 83);
-            this.DocumentApplication.Name = "ws";
-            this.DocumentApplication.ReadOnly = true;
-            this.DocumentApplication.Size = new System.Drawing.Size(42, 23);
-            this.DocumentApplication.TabIndex = 181;
+            this.ws.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.ws.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ws.Location = new System.Drawing.Point(215, 83);
+            this.ws.Name = "ws";
+            this.ws.ReadOnly = true;
+            this.ws.Size = new System.Drawing.Size(42, 23);
+            this.ws.TabIndex = 181;
             // 
             // ztgh
             // 
@@ -1134,13 +1134,13 @@ namespace WindowsFormsApplication1 {
             // 
             // Scholarship
             // 
-            this.Scholarship.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.Scholarship.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Scholarship.Location = new System.Drawing.Point(534, 11);
-            this.Scholarship.Name = "jiangxuejin";
-            this.Scholarship.ReadOnly = true;
-            this.Scholarship.Size = new System.Drawing.Size(42, 23);
-            this.Scholarship.TabIndex = 2;
+            this.jiangxuejin.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.jiangxuejin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.jiangxuejin.Location = new System.Drawing.Point(534, 11);
+            this.jiangxuejin.Name = "jiangxuejin";
+            this.jiangxuejin.ReadOnly = true;
+            this.jiangxuejin.Size = new System.Drawing.Size(42, 23);
+            this.jiangxuejin.TabIndex = 2;
             // 
             // label48
             // 
@@ -1181,13 +1181,13 @@ namespace WindowsFormsApplication1 {
             // 
             // StudyAbroadInfo
             // 
-            this.StudyAbroadInfo.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.StudyAbroadInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.StudyAbroadInfo.Location = new System.Drawing.Point(58, 10);
-            this.StudyAbroadInfo.Name = "tb_liuxue";
-            this.StudyAbroadInfo.ReadOnly = true;
-            this.StudyAbroadInfo.Size = new System.Drawing.Size(42, 23);
-            this.StudyAbroadInfo.TabIndex = 2;
+            this.tb_liuxue.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.tb_liuxue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tb_liuxue.Location = new System.Drawing.Point(58, 10);
+            this.tb_liuxue.Name = "tb_liuxue";
+            this.tb_liuxue.ReadOnly = true;
+            this.tb_liuxue.Size = new System.Drawing.Size(42, 23);
+            this.tb_liuxue.TabIndex = 2;
             // 
             // label53
             // 
@@ -1200,23 +1200,23 @@ namespace WindowsFormsApplication1 {
             // 
             // PortfolioInfo
             // 
-            this.PortfolioInfo.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.PortfolioInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.PortfolioInfo.Location = new System.Drawing.Point(215, 43);
-            this.PortfolioInfo.Name = "tb_zuopin";
-            this.PortfolioInfo.ReadOnly = true;
-            this.PortfolioInfo.Size = new System.Drawing.Size(42, 23);
-            this.PortfolioInfo.TabIndex = 6;
+            this.tb_zuopin.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.tb_zuopin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tb_zuopin.Location = new System.Drawing.Point(215, 43);
+            this.tb_zuopin.Name = "tb_zuopin";
+            this.tb_zuopin.ReadOnly = true;
+            this.tb_zuopin.Size = new System.Drawing.Size(42, 23);
+            this.tb_zuopin.TabIndex = 6;
             // 
             // LanguageInfo
             // 
-            this.LanguageInfo.BackColor = System.Drawing.Color.DarkSeaGreen;
-            this.LanguageInfo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.LanguageInfo.Location = new System.Drawing.Point(58, 43);
-            this.LanguageInfo.Name = "tb_yuyan";
-            this.LanguageInfo.ReadOnly = true;
-            this.LanguageInfo.Size = new System.Drawing.Size(42, 23);
-            this.LanguageInfo.TabIndex = 4;
+            this.tb_yuyan.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.tb_yuyan.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.tb_yuyan.Location = new System.Drawing.Point(58, 43);
+            this.tb_yuyan.Name = "tb_yuyan";
+            this.tb_yuyan.ReadOnly = true;
+            this.tb_yuyan.Size = new System.Drawing.Size(42, 23);
+            this.tb_yuyan.TabIndex = 4;
             // 
             // label68
             // 

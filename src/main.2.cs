@@ -86,6 +86,7 @@ namespace WindowsFormsApplication1
                 System.Windows.Forms.Application.Exit();
             }
             this.Text = "鑫慧迪学生管理系统欢迎您，" + teachername + "老师!";
+            contextMenuStrip_px.Items.Clear();
             if (teachertype.Trim() == "ZX")
             {
                 mysql = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where (zxteacher='" + sql_str(teachername) + "' or jwteacher='" + sql_str(teachername) + "' or (zxteacher is Null and wateacher is Null and wazg is Null and wateacher2 is Null and wazg2 is Null and zxzg is Null and jwteacher is Null and laiyuan='" + sql_str(teachername) + "'))";
@@ -313,6 +314,7 @@ namespace WindowsFormsApplication1
             DataSet ds;
             if (tabControl2.SelectedTab == tabPage7)
             {
+                sqlstr = sqlstr.Replace("kehuleixing as '留学签约'", "qianyue as '留学签约'");
                 sqlstr = sqlstr + " and qianyue='" + sql_str(sqlstr_px) + "' order by last_modify_time desc";
                 ds = DBoperate.getdataset(sqlstr);
                 dataGridView_qianyue.DataSource = ds.Tables[0];

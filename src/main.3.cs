@@ -452,14 +452,5 @@ namespace WindowsFormsApplication1
         {
             datagridview_cellselect_rowselect();
         }
-
-        /// <summary>
-        /// Doubles each single quote so the value stays inside its SQL string literal. For example,
-        /// O'Neil becomes O''Neil. A null input stays null, which concatenates as an empty string.
-        /// </summary>
-        private static string sql_escape(string str)
-        {
-            return str == null ? null : str.Replace("'", "''");
-        }
     }
 }

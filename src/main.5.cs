@@ -379,29 +379,28 @@ namespace WindowsFormsApplication1
         #region 已签约页面
         private void dataGridView_qianyue_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // Column 4 is the departure time column. Sorting by time and then by type desc goes
-            // through the DataTable view, and the colours are reapplied afterwards, since sorting
-            // re-binds the rows.
-            if (e.ColumnIndex == 4)
+            // Column 1 is the departure time column. Sorting by time goes through the DataTable
+            // view, and the colours are reapplied afterwards, since sorting re-binds the rows.
+            if (e.ColumnIndex == 1)
             {
                     DataTable dt = dataGridView_qianyue.DataSource as DataTable;
-                    dt.DefaultView.Sort = "出国时间 asc,申请类型 desc";
+                    dt.DefaultView.Sort = "出国时间 asc";
                     dataGridView_qianyue.DataSource = dt;
                     for (int i = 0; i < dataGridView_qianyue.Rows.Count; i++)
                     {
                         // A "2月" intake is coloured blue, "9月" green, and anything else red. A
                         // null cell value would throw here.
-                        if (dataGridView_qianyue.Rows[i].Cells[4].Value.ToString().IndexOf("2月") > -1)
+                        if (dataGridView_qianyue.Rows[i].Cells[1].Value.ToString().IndexOf("2月") > -1)
                         {
-                            dataGridView_qianyue.Rows[i].Cells[4].Style.BackColor = Color.FromArgb(31, 141, 217);
+                            dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(31, 141, 217);
                         }
-                        else if (dataGridView_qianyue.Rows[i].Cells[4].Value.ToString().IndexOf("9月") > -1)
+                        else if (dataGridView_qianyue.Rows[i].Cells[1].Value.ToString().IndexOf("9月") > -1)
                         {
-                            dataGridView_qianyue.Rows[i].Cells[4].Style.BackColor = Color.FromArgb(156, 196, 166);
+                            dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(156, 196, 166);
                         }
                         else
                         {
-                            dataGridView_qianyue.Rows[i].Cells[4].Style.BackColor = Color.FromArgb(255, 75, 117);
+                            dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(255, 75, 117);
                         }
                     }
             }

@@ -160,7 +160,7 @@ namespace WindowsFormsApplication1
             {
                 dr.Cells[2].Style.BackColor = System.Drawing.Color.FromArgb(243, 135, 135);
             }
-            else
+            else if (dr.Cells[2].Style.BackColor == System.Drawing.Color.FromArgb(243, 135, 135))
             {
                 dr.Cells[2].Style.BackColor = System.Drawing.Color.Empty;
             }

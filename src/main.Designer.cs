@@ -12,6 +12,1116 @@ namespace WindowsFormsApplication1
     public partial class main
     {
 
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.dataGridView_qianyue = new System.Windows.Forms.DataGridView();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button11 = new System.Windows.Forms.Button();
+            this.radioButton2 = new System.Windows.Forms.RadioButton();
+            this.radioButton1 = new System.Windows.Forms.RadioButton();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.button9 = new System.Windows.Forms.Button();
+            this.label36 = new System.Windows.Forms.Label();
+            this.richTextBox3 = new System.Windows.Forms.RichTextBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.dataGridView4 = new System.Windows.Forms.DataGridView();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.button10 = new System.Windows.Forms.Button();
+            this.label39 = new System.Windows.Forms.Label();
+            this.richTextBox4 = new System.Windows.Forms.RichTextBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.dataGridView5 = new System.Windows.Forms.DataGridView();
+            this.label37 = new System.Windows.Forms.Label();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.button7 = new System.Windows.Forms.Button();
+            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.dataGridView2 = new System.Windows.Forms.DataGridView();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.textBox_celapw = new System.Windows.Forms.TextBox();
+            this.textBox_celaid = new System.Windows.Forms.TextBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.textBox_beizhu = new System.Windows.Forms.TextBox();
+            this.textBox_yuyan = new System.Windows.Forms.TextBox();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.textBox_jingwai = new System.Windows.Forms.TextBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.textBox_qianyue = new System.Windows.Forms.TextBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.textBox_type = new System.Windows.Forms.TextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.textBox_juqian = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.textBox_jingwaiteacher = new System.Windows.Forms.TextBox();
+            this.textBox_wazg = new System.Windows.Forms.TextBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.textBox_wateacher = new System.Windows.Forms.TextBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.textBox_zxzg = new System.Windows.Forms.TextBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.textBox_zxteacher = new System.Windows.Forms.TextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.textBox_wanta = new System.Windows.Forms.TextBox();
+            this.textBox_wantb = new System.Windows.Forms.TextBox();
+            this.textBox_wantc = new System.Windows.Forms.TextBox();
+            this.textBox_want3 = new System.Windows.Forms.TextBox();
+            this.textBox_want2 = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.textBox_want1 = new System.Windows.Forms.TextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.textBox_daxue = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.textBox_gaokao = new System.Windows.Forms.TextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.textBox_xueli = new System.Windows.Forms.TextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.textBox_sex = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.textBox_addr = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.textBox_name = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.button5 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.button47 = new System.Windows.Forms.Button();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.button2 = new System.Windows.Forms.Button();
+            this.textBox15 = new System.Windows.Forms.TextBox();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.textBox_dx = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.textBox_gaozhong = new System.Windows.Forms.TextBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.textBox_birth = new System.Windows.Forms.TextBox();
+            this.label121 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.textBox16 = new System.Windows.Forms.TextBox();
+            this.textBox17 = new System.Windows.Forms.TextBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.textBox18 = new System.Windows.Forms.TextBox();
+            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tabPage7 = new System.Windows.Forms.TabPage();
+            this.tabPage8 = new System.Windows.Forms.TabPage();
+            this.dataGridView_noqianyue = new System.Windows.Forms.DataGridView();
+            this.radioButton3 = new System.Windows.Forms.RadioButton();
+            this.skinCollectionItem1 = new Sunisoft.IrisSkin.SkinCollectionItem();
+            this.skinEngine1 = new Sunisoft.IrisSkin.SkinEngine(((System.ComponentModel.Component)(this)));
+            this.tool_Label46 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tool_Label47 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tool_Label45 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tool_Label44 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.textBox_cn = new System.Windows.Forms.TextBox();
+            this.openFileDialog2 = new System.Windows.Forms.OpenFileDialog();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.button46 = new System.Windows.Forms.Button();
+            this.textBox14 = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.button69 = new System.Windows.Forms.Button();
+            this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tabPage12 = new System.Windows.Forms.TabPage();
+            this.tabPage13 = new System.Windows.Forms.TabPage();
+            this.dataGridView_px = new System.Windows.Forms.DataGridView();
+            this.dataGridView_jw = new System.Windows.Forms.DataGridView();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.label138 = new System.Windows.Forms.Label();
+            this.tabPage14 = new System.Windows.Forms.TabPage();
+            this.textBox_bz = new System.Windows.Forms.TextBox();
+            this.comboBox_px = new System.Windows.Forms.ComboBox();
+            this.textBox_jine = new System.Windows.Forms.TextBox();
+            this.button73 = new System.Windows.Forms.Button();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.dataGridView_pxfee = new System.Windows.Forms.DataGridView();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
+            this.textBox_laiyuan = new System.Windows.Forms.TextBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.dataGridView_pxjilu = new System.Windows.Forms.DataGridView();
+            this.button_px = new System.Windows.Forms.Button();
+            this.richTextBox_px = new System.Windows.Forms.RichTextBox();
+            this.label145 = new System.Windows.Forms.Label();
+            this.contextMenuStrip_px = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.textBox_zl = new System.Windows.Forms.TextBox();
+            this.label146 = new System.Windows.Forms.Label();
+            this.label_wx = new System.Windows.Forms.Label();
+            this.button74 = new System.Windows.Forms.Button();
+            this.label52 = new System.Windows.Forms.Label();
+            this.tb_zuopin = new System.Windows.Forms.TextBox();
+            this.label68 = new System.Windows.Forms.Label();
+            this.tb_yuyan = new System.Windows.Forms.TextBox();
+            this.label55 = new System.Windows.Forms.Label();
+            this.tb_liuxue = new System.Windows.Forms.TextBox();
+            this.label53 = new System.Windows.Forms.Label();
+            this.tb_jingwai = new System.Windows.Forms.TextBox();
+            this.label63 = new System.Windows.Forms.Label();
+            this.tabPage15 = new System.Windows.Forms.TabPage();
+            this.dataGridView_mianqian = new System.Windows.Forms.DataGridView();
+            this.textBox_sxgz = new System.Windows.Forms.TextBox();
+            this.label157 = new System.Windows.Forms.Label();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.label163 = new System.Windows.Forms.Label();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.label162 = new System.Windows.Forms.Label();
+            this.textBox_schoolcx = new System.Windows.Forms.TextBox();
+            this.label167 = new System.Windows.Forms.Label();
+            this.textBox_lxcx = new System.Windows.Forms.TextBox();
+            this.label166 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.button72 = new System.Windows.Forms.Button();
+            this.daili1_time = new System.Windows.Forms.TextBox();
+            this.daili2_time = new System.Windows.Forms.TextBox();
+            this.tb_daili_2 = new System.Windows.Forms.TextBox();
+            this.label72 = new System.Windows.Forms.Label();
+            this.tb_daili_1 = new System.Windows.Forms.TextBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.tb_daili = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.tb_dailifee = new System.Windows.Forms.TextBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.button30 = new System.Windows.Forms.Button();
+            this.button17 = new System.Windows.Forms.Button();
+            this.button16 = new System.Windows.Forms.Button();
+            this.button31 = new System.Windows.Forms.Button();
+            this.textBox_qyid = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.button34 = new System.Windows.Forms.Button();
+            this.button33 = new System.Windows.Forms.Button();
+            this.button40 = new System.Windows.Forms.Button();
+            this.button39 = new System.Windows.Forms.Button();
+            this.button37 = new System.Windows.Forms.Button();
+            this.button_tx = new System.Windows.Forms.Button();
+            this.button41 = new System.Windows.Forms.Button();
+            this.textBox_school_type = new System.Windows.Forms.TextBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.学生管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.系统设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.皮肤切换ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.拼音首字母补全ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.skinCollectionItem9 = new Sunisoft.IrisSkin.SkinCollectionItem();
+            this.推出ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textBox_city = new System.Windows.Forms.TextBox();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button14 = new System.Windows.Forms.Button();
+            this.button15 = new System.Windows.Forms.Button();
+            this.修改密码ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.退出ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.添加学生ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.分配老师ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.行政审批ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.行政审批查看ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.button1 = new System.Windows.Forms.Button();
+            this.意见建议ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabControl3 = new System.Windows.Forms.TabControl();
+            this.tabPage9 = new System.Windows.Forms.TabPage();
+            this.jiangxuejin_time = new System.Windows.Forms.TextBox();
+            this.jiangxuejin = new System.Windows.Forms.TextBox();
+            this.liuxue_time = new System.Windows.Forms.TextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.jingwai_sq_time = new System.Windows.Forms.TextBox();
+            this.jingwai_sq = new System.Windows.Forms.TextBox();
+            this.jingnei2_time = new System.Windows.Forms.TextBox();
+            this.jingnei2 = new System.Windows.Forms.TextBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.jingwai_time = new System.Windows.Forms.TextBox();
+            this.zuopin_time = new System.Windows.Forms.TextBox();
+            this.yuyan_time = new System.Windows.Forms.TextBox();
+            this.tabControl4 = new System.Windows.Forms.TabControl();
+            this.tabPage11 = new System.Windows.Forms.TabPage();
+            this.tabControl5 = new System.Windows.Forms.TabControl();
+            this.tabPage10 = new System.Windows.Forms.TabPage();
+            this.sq3_time = new System.Windows.Forms.TextBox();
+            this.sq3 = new System.Windows.Forms.TextBox();
+            this.sq2_time = new System.Windows.Forms.TextBox();
+            this.qita1 = new System.Windows.Forms.TextBox();
+            this.renzheng = new System.Windows.Forms.TextBox();
+            this.sq2 = new System.Windows.Forms.TextBox();
+            this.qita2 = new System.Windows.Forms.TextBox();
+            this.renzheng_time = new System.Windows.Forms.TextBox();
+            this.xuefei = new System.Windows.Forms.TextBox();
+            this.zhusu_time = new System.Windows.Forms.TextBox();
+            this.zhusu = new System.Windows.Forms.TextBox();
+            this.xuefei_time = new System.Windows.Forms.TextBox();
+            this.sq1_time = new System.Windows.Forms.TextBox();
+            this.gongzheng = new System.Windows.Forms.TextBox();
+            this.sq1 = new System.Windows.Forms.TextBox();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.gongzheng_time = new System.Windows.Forms.TextBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.tabControl6 = new System.Windows.Forms.TabControl();
+            this.tabPage16 = new System.Windows.Forms.TabPage();
+            this.label40 = new System.Windows.Forms.Label();
+            this.yuanxiao_time = new System.Windows.Forms.TextBox();
+            this.yuanxiao_fy = new System.Windows.Forms.TextBox();
+            this.jigou_time = new System.Windows.Forms.TextBox();
+            this.jigou_fy = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.jingwai2_time = new System.Windows.Forms.TextBox();
+            this.jingwai2 = new System.Windows.Forms.TextBox();
+            this.button6 = new System.Windows.Forms.Button();
+            this.面签申请查看ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.comboBox_dl = new System.Windows.Forms.ComboBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.tabPage17 = new System.Windows.Forms.TabPage();
+            this.dataGridView_dx = new System.Windows.Forms.DataGridView();
+            this.label67 = new System.Windows.Forms.Label();
+            this.sanzheng_time = new System.Windows.Forms.TextBox();
+            this.ws_time = new System.Windows.Forms.TextBox();
+            this.ztgh_time = new System.Windows.Forms.TextBox();
+            this.eef_time = new System.Windows.Forms.TextBox();
+            this.eef = new System.Windows.Forms.TextBox();
+            this.ws = new System.Windows.Forms.TextBox();
+            this.ztgh = new System.Windows.Forms.TextBox();
+            this.sanzheng = new System.Windows.Forms.TextBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.diqian_time = new System.Windows.Forms.TextBox();
+            this.zfzm_time = new System.Windows.Forms.TextBox();
+            this.mqda_time = new System.Windows.Forms.TextBox();
+            this.dxqt_time = new System.Windows.Forms.TextBox();
+            this.dxqt = new System.Windows.Forms.TextBox();
+            this.zfzm = new System.Windows.Forms.TextBox();
+            this.mqda = new System.Windows.Forms.TextBox();
+            this.diqian = new System.Windows.Forms.TextBox();
+            this.textBox_shouke_type = new System.Windows.Forms.TextBox();
+            this.label69 = new System.Windows.Forms.Label();
+            this.comboBox_dlfather = new System.Windows.Forms.ComboBox();
+            this.文案办理进程ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textBox_yuyan2 = new System.Windows.Forms.TextBox();
+            this.label70 = new System.Windows.Forms.Label();
+            this.textBox_dxcc = new System.Windows.Forms.TextBox();
+            this.label71 = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.label74 = new System.Windows.Forms.Label();
+            this.textBox_pw1 = new System.Windows.Forms.TextBox();
+            this.textBox_yt1 = new System.Windows.Forms.TextBox();
+            this.textBox_id1 = new System.Windows.Forms.TextBox();
+            this.button23 = new System.Windows.Forms.Button();
+            this.button24 = new System.Windows.Forms.Button();
+            this.textBox_pw3 = new System.Windows.Forms.TextBox();
+            this.textBox_yt3 = new System.Windows.Forms.TextBox();
+            this.textBox_id3 = new System.Windows.Forms.TextBox();
+            this.button21 = new System.Windows.Forms.Button();
+            this.button22 = new System.Windows.Forms.Button();
+            this.textBox_pw2 = new System.Windows.Forms.TextBox();
+            this.textBox_yt2 = new System.Windows.Forms.TextBox();
+            this.textBox_id2 = new System.Windows.Forms.TextBox();
+            this.button20 = new System.Windows.Forms.Button();
+            this.button19 = new System.Windows.Forms.Button();
+            this.button18 = new System.Windows.Forms.Button();
+            this.button35 = new System.Windows.Forms.Button();
+            this.button13 = new System.Windows.Forms.Button();
+            this.button32 = new System.Windows.Forms.Button();
+            this.textBox_wx = new System.Windows.Forms.TextBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.textBox_tel3 = new System.Windows.Forms.TextBox();
+            this.label120 = new System.Windows.Forms.Label();
+            this.textBox_email = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.textBox_QQ = new System.Windows.Forms.TextBox();
+            this.textBox_tel2 = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBox_tel = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.button27 = new System.Windows.Forms.Button();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.label76 = new System.Windows.Forms.Label();
+            this.textBox_qz = new System.Windows.Forms.TextBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.textBox_lq = new System.Windows.Forms.TextBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.textBox_dj = new System.Windows.Forms.TextBox();
+            this.label78 = new System.Windows.Forms.Label();
+            this.textBox_ht = new System.Windows.Forms.TextBox();
+            this.label77 = new System.Windows.Forms.Label();
+            this.文书申请ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.住房证明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.button28 = new System.Windows.Forms.Button();
+            this.checkbox_onlywa = new System.Windows.Forms.CheckBox();
+            this.自动分配资源ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textBox_wante = new System.Windows.Forms.TextBox();
+            this.textBox_want5 = new System.Windows.Forms.TextBox();
+            this.label82 = new System.Windows.Forms.Label();
+            this.textBox_wantd = new System.Windows.Forms.TextBox();
+            this.textBox_want4 = new System.Windows.Forms.TextBox();
+            this.label81 = new System.Windows.Forms.Label();
+            this.textBox_school_type2 = new System.Windows.Forms.TextBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.textBox_sscc = new System.Windows.Forms.TextBox();
+            this.textBox_ss = new System.Windows.Forms.TextBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.button29 = new System.Windows.Forms.Button();
+            this.button25 = new System.Windows.Forms.Button();
+            this.button26 = new System.Windows.Forms.Button();
+            this.button8 = new System.Windows.Forms.Button();
+            this.label12 = new System.Windows.Forms.Label();
+            this.textBox_pw4 = new System.Windows.Forms.TextBox();
+            this.textBox_yt4 = new System.Windows.Forms.TextBox();
+            this.textBox_id4 = new System.Windows.Forms.TextBox();
+            this.button36 = new System.Windows.Forms.Button();
+            this.button38 = new System.Windows.Forms.Button();
+            this.老师注册ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.老师注册ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.老师修改ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.老师改名ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.业务参数设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.系统邮箱设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.其他参数设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.个人邮箱设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.笔记本电脑查看学生状态ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.已签约ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.已完成ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.暂缓ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.退费ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.服务号管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.自定义菜单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.自动分配设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.自动分配统计ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.验证用户查看ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.消息发送记录ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textBox_guojia = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.textBox_wazg2 = new System.Windows.Forms.TextBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.textBox_wa2 = new System.Windows.Forms.TextBox();
+            this.label84 = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_qianyue)).BeginInit();
+            this.statusStrip1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView4)).BeginInit();
+            this.tabPage6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView5)).BeginInit();
+            this.tabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
+            this.tabPage1.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.panel10.SuspendLayout();
+            this.panel8.SuspendLayout();
+            this.panel18.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.panel17.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.tabControl6.SuspendLayout();
+            this.tabPage16.SuspendLayout();
+            this.tabControl5.SuspendLayout();
+            this.tabPage10.SuspendLayout();
+            this.tabControl4.SuspendLayout();
+            this.tabPage11.SuspendLayout();
+            this.tabControl3.SuspendLayout();
+            this.tabPage9.SuspendLayout();
+            this.tabPage14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_pxjilu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_pxfee)).BeginInit();
+            this.tabControl2.SuspendLayout();
+            this.tabPage8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_noqianyue)).BeginInit();
+            this.tabPage7.SuspendLayout();
+            this.tabPage17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_dx)).BeginInit();
+            this.tabPage15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_mianqian)).BeginInit();
+            this.tabPage13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_px)).BeginInit();
+            this.tabPage12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_jw)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel1,
+            this.toolStripStatusLabel2,
+            this.tool_Label44,
+            this.tool_Label45,
+            this.tool_Label46,
+            this.tool_Label47});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 651);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(1373, 22);
+            this.statusStrip1.TabIndex = 3;
+            // 
+            // toolStripStatusLabel1
+            // 
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            this.toolStripStatusLabel1.Size = new System.Drawing.Size(56, 17);
+            this.toolStripStatusLabel1.Text = "学生列表";
+            // 
+            // toolStripStatusLabel2
+            // 
+            this.toolStripStatusLabel2.Name = "toolStripStatusLabel2";
+            this.toolStripStatusLabel2.Size = new System.Drawing.Size(80, 17);
+            this.toolStripStatusLabel2.Text = "共有0名学生";
+            // 
+            // tool_Label44
+            // 
+            this.tool_Label44.Name = "tool_Label44";
+            this.tool_Label44.Size = new System.Drawing.Size(0, 17);
+            // 
+            // tool_Label45
+            // 
+            this.tool_Label45.Name = "tool_Label45";
+            this.tool_Label45.Size = new System.Drawing.Size(0, 17);
+            // 
+            // tool_Label46
+            // 
+            this.tool_Label46.Name = "tool_Label46";
+            this.tool_Label46.Size = new System.Drawing.Size(0, 17);
+            // 
+            // tool_Label47
+            // 
+            this.tool_Label47.Name = "tool_Label47";
+            this.tool_Label47.Size = new System.Drawing.Size(0, 17);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.label166);
+            this.groupBox1.Controls.Add(this.textBox_lxcx);
+            this.groupBox1.Controls.Add(this.label124);
+            this.groupBox1.Controls.Add(this.textBox18);
+            this.groupBox1.Controls.Add(this.button28);
+            this.groupBox1.Controls.Add(this.label167);
+            this.groupBox1.Controls.Add(this.textBox_schoolcx);
+            this.groupBox1.Location = new System.Drawing.Point(378, 22);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(222, 64);
+            this.groupBox1.TabIndex = 12;
+            this.groupBox1.TabStop = false;
+            // 
+            // label166
+            // 
+            this.label166.AutoSize = true;
+            this.label166.Location = new System.Drawing.Point(6, 18);
+            this.label166.Name = "label166";
+            this.label166.Size = new System.Drawing.Size(29, 12);
+            this.label166.TabIndex = 0;
+            this.label166.Text = "联系";
+            // 
+            // textBox_lxcx
+            // 
+            this.textBox_lxcx.Location = new System.Drawing.Point(36, 14);
+            this.textBox_lxcx.Name = "textBox_lxcx";
+            this.textBox_lxcx.Size = new System.Drawing.Size(74, 21);
+            this.textBox_lxcx.TabIndex = 1;
+            this.toolTip1.SetToolTip(this.textBox_lxcx, "按电话、QQ、邮箱、微信查找");
+            this.textBox_lxcx.TextChanged += new System.EventHandler(this.textBox_lxcx_TextChanged);
+            // 
+            // label124
+            // 
+            this.label124.AutoSize = true;
+            this.label124.Location = new System.Drawing.Point(6, 43);
+            this.label124.Name = "label124";
+            this.label124.Size = new System.Drawing.Size(29, 12);
+            this.label124.TabIndex = 2;
+            this.label124.Text = "姓名";
+            // 
+            // textBox18
+            // 
+            this.textBox18.Location = new System.Drawing.Point(36, 39);
+            this.textBox18.Name = "textBox18";
+            this.textBox18.Size = new System.Drawing.Size(50, 21);
+            this.textBox18.TabIndex = 3;
+            this.toolTip1.SetToolTip(this.textBox18, "按姓名或拼音首字母查找");
+            this.textBox18.TextChanged += new System.EventHandler(this.textBox18_TextChanged);
+            // 
+            // button28
+            // 
+            this.button28.Location = new System.Drawing.Point(88, 38);
+            this.button28.Name = "button28";
+            this.button28.Size = new System.Drawing.Size(38, 23);
+            this.button28.TabIndex = 4;
+            this.button28.Text = "查询";
+            this.button28.UseVisualStyleBackColor = true;
+            this.button28.Click += new System.EventHandler(this.button28_Click);
+            // 
+            // label167
+            // 
+            this.label167.AutoSize = true;
+            this.label167.Location = new System.Drawing.Point(130, 43);
+            this.label167.Name = "label167";
+            this.label167.Size = new System.Drawing.Size(29, 12);
+            this.label167.TabIndex = 5;
+            this.label167.Text = "院校";
+            // 
+            // textBox_schoolcx
+            // 
+            this.textBox_schoolcx.Location = new System.Drawing.Point(160, 39);
+            this.textBox_schoolcx.Name = "textBox_schoolcx";
+            this.textBox_schoolcx.Size = new System.Drawing.Size(56, 21);
+            this.textBox_schoolcx.TabIndex = 6;
+            this.toolTip1.SetToolTip(this.textBox_schoolcx, "按院校、专业、备注查找");
+            this.textBox_schoolcx.TextChanged += new System.EventHandler(this.textBox_schoolcx_TextChanged);
+            // 
+            // dataGridView_qianyue
+            // 
+            this.dataGridView_qianyue.AllowUserToAddRows = false;
+            this.dataGridView_qianyue.AllowUserToDeleteRows = false;
+            this.dataGridView_qianyue.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Silver;
+            this.dataGridView_qianyue.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dataGridView_qianyue.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView_qianyue.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataGridView_qianyue.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dataGridView_qianyue.ColumnHeadersHeight = 30;
+            this.dataGridView_qianyue.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Info;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dataGridView_qianyue.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dataGridView_qianyue.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView_qianyue.GridColor = System.Drawing.Color.SkyBlue;
+            this.dataGridView_qianyue.Location = new System.Drawing.Point(3, 3);
+            this.dataGridView_qianyue.Name = "dataGridView_qianyue";
+            this.dataGridView_qianyue.ReadOnly = true;
+            this.dataGridView_qianyue.RowHeadersWidth = 25;
+            this.dataGridView_qianyue.RowTemplate.Height = 23;
+            this.dataGridView_qianyue.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView_qianyue.Size = new System.Drawing.Size(585, 281);
+            this.dataGridView_qianyue.TabIndex = 0;
+            this.dataGridView_qianyue.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView_qianyue_CellMouseDown);
+            this.dataGridView_qianyue.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView_qianyue_ColumnHeaderMouseClick);
+            this.dataGridView_qianyue.SelectionChanged += new System.EventHandler(this.dataGridView1_SelectionChanged);
+            this.dataGridView_qianyue.RowPrePaint += new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.dataGridView_qianyue_RowPrePaint);
+            // 
+            // radioButton3
+            // 
+            this.radioButton3.AutoSize = true;
+            this.radioButton3.Location = new System.Drawing.Point(6, 13);
+            this.radioButton3.Name = "radioButton3";
+            this.radioButton3.Size = new System.Drawing.Size(47, 16);
+            this.radioButton3.TabIndex = 2;
+            this.radioButton3.Text = "全部";
+            this.radioButton3.UseVisualStyleBackColor = true;
+            this.radioButton3.CheckedChanged += new System.EventHandler(this.radioButton3_CheckedChanged);
+            // 
+            // radioButton2
+            // 
+            this.radioButton2.AutoSize = true;
+            this.radioButton2.Location = new System.Drawing.Point(133, 13);
+            this.radioButton2.Name = "radioButton2";
+            this.radioButton2.Size = new System.Drawing.Size(71, 16);
+            this.radioButton2.TabIndex = 1;
+            this.radioButton2.Text = "未分老师";
+            this.radioButton2.UseVisualStyleBackColor = true;
+            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            // 
+            // radioButton1
+            // 
+            this.radioButton1.AutoSize = true;
+            this.radioButton1.Location = new System.Drawing.Point(58, 13);
+            this.radioButton1.Name = "radioButton1";
+            this.radioButton1.Size = new System.Drawing.Size(71, 16);
+            this.radioButton1.TabIndex = 0;
+            this.radioButton1.Text = "未分主管";
+            this.radioButton1.UseVisualStyleBackColor = true;
+            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.FileName = "openFileDialog1";
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.Controls.Add(this.button9);
+            this.tabPage4.Controls.Add(this.label36);
+            this.tabPage4.Controls.Add(this.richTextBox3);
+            this.tabPage4.Controls.Add(this.label34);
+            this.tabPage4.Controls.Add(this.label33);
+            this.tabPage4.Controls.Add(this.dataGridView4);
+            this.tabPage4.ImageIndex = 3;
+            this.tabPage4.Location = new System.Drawing.Point(4, 26);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage4.Size = new System.Drawing.Size(757, 540);
+            this.tabPage4.TabIndex = 5;
+            this.tabPage4.Text = "境外服务";
+            this.tabPage4.UseVisualStyleBackColor = true;
+            // 
+            // button9
+            // 
+            this.button9.Location = new System.Drawing.Point(501, 390);
+            this.button9.Name = "button9";
+            this.button9.Size = new System.Drawing.Size(161, 23);
+            this.button9.TabIndex = 5;
+            this.button9.Text = "添加服务反馈";
+            this.button9.UseVisualStyleBackColor = true;
+            this.button9.Click += new System.EventHandler(this.button9_Click);
+            // 
+            // label36
+            // 
+            this.label36.AutoSize = true;
+            this.label36.Location = new System.Drawing.Point(12, 298);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(56, 17);
+            this.label36.TabIndex = 3;
+            this.label36.Text = "记录人：";
+            // 
+            // richTextBox3
+            // 
+            this.richTextBox3.Location = new System.Drawing.Point(12, 318);
+            this.richTextBox3.Name = "richTextBox3";
+            this.richTextBox3.Size = new System.Drawing.Size(650, 67);
+            this.richTextBox3.TabIndex = 4;
+            // 
+            // label34
+            // 
+            this.label34.AutoSize = true;
+            this.label34.Location = new System.Drawing.Point(88, 12);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(116, 17);
+            this.label34.TabIndex = 1;
+            this.label34.Text = "学生服务反馈记录：";
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(9, 11);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(21, 17);
+            this.label33.TabIndex = 0;
+            this.label33.Text = "—";
+            // 
+            // dataGridView4
+            // 
+            this.dataGridView4.AllowUserToAddRows = false;
+            this.dataGridView4.AllowUserToDeleteRows = false;
+            this.dataGridView4.AllowUserToResizeRows = false;
+            this.dataGridView4.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCellsExceptHeaders;
+            this.dataGridView4.BackgroundColor = System.Drawing.SystemColors.ButtonFace;
+            this.dataGridView4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dataGridView4.DefaultCellStyle = dataGridViewCellStyle4;
+            this.dataGridView4.Location = new System.Drawing.Point(12, 33);
+            this.dataGridView4.Name = "dataGridView4";
+            this.dataGridView4.ReadOnly = true;
+            this.dataGridView4.RowHeadersWidth = 25;
+            this.dataGridView4.RowTemplate.Height = 23;
+            this.dataGridView4.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView4.Size = new System.Drawing.Size(650, 255);
+            this.dataGridView4.TabIndex = 2;
+            // 
+            // tabPage6
+            // 
+            this.tabPage6.Controls.Add(this.button10);
+            this.tabPage6.Controls.Add(this.label39);
+            this.tabPage6.Controls.Add(this.richTextBox4);
+            this.tabPage6.Controls.Add(this.label38);
+            this.tabPage6.Controls.Add(this.dataGridView5);
+            this.tabPage6.Controls.Add(this.label37);
+            this.tabPage6.ImageIndex = 2;
+            this.tabPage6.Location = new System.Drawing.Point(4, 26);
+            this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage6.Size = new System.Drawing.Size(757, 540);
+            this.tabPage6.TabIndex = 2;
+            this.tabPage6.Text = "文案回访";
+            this.tabPage6.UseVisualStyleBackColor = true;
+            // 
+            // button10
+            // 
+            this.button10.Location = new System.Drawing.Point(501, 390);
+            this.button10.Name = "button10";
+            this.button10.Size = new System.Drawing.Size(161, 23);
+            this.button10.TabIndex = 5;
+            this.button10.Text = "添加回访记录";
+            this.button10.UseVisualStyleBackColor = true;
+            this.button10.Click += new System.EventHandler(this.button10_Click);
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(12, 298);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(56, 17);
+            this.label39.TabIndex = 3;
+            this.label39.Text = "记录人：";
+            // 
+            // richTextBox4
+            // 
+            this.richTextBox4.Location = new System.Drawing.Point(12, 318);
+            this.richTextBox4.Name = "richTextBox4";
+            this.richTextBox4.Size = new System.Drawing.Size(650, 67);
+            this.richTextBox4.TabIndex = 4;
+            // 
+            // label38
+            // 
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(88, 12);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(116, 17);
+            this.label38.TabIndex = 1;
+            this.label38.Text = "服务期内回访记录：";
+            // 
+            // dataGridView5
+            // 
+            this.dataGridView5.AllowUserToAddRows = false;
+            this.dataGridView5.AllowUserToDeleteRows = false;
+            this.dataGridView5.AllowUserToResizeRows = false;
+            this.dataGridView5.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCellsExceptHeaders;
+            this.dataGridView5.BackgroundColor = System.Drawing.SystemColors.ButtonFace;
+            this.dataGridView5.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dataGridView5.DefaultCellStyle = dataGridViewCellStyle5;
+            this.dataGridView5.Location = new System.Drawing.Point(12, 33);
+            this.dataGridView5.Name = "dataGridView5";
+            this.dataGridView5.ReadOnly = true;
+            this.dataGridView5.RowHeadersWidth = 25;
+            this.dataGridView5.RowTemplate.Height = 23;
+            this.dataGridView5.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView5.Size = new System.Drawing.Size(650, 255);
+            this.dataGridView5.TabIndex = 2;
+            // 
+            // label37
+            // 
+            this.label37.AutoSize = true;
+            this.label37.Location = new System.Drawing.Point(9, 11);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(21, 17);
+            this.label37.TabIndex = 0;
+            this.label37.Text = "—";
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.label25);
+            this.tabPage2.Controls.Add(this.label24);
+            this.tabPage2.Controls.Add(this.label1);
+            this.tabPage2.Controls.Add(this.button7);
+            this.tabPage2.Controls.Add(this.richTextBox1);
+            this.tabPage2.Controls.Add(this.dataGridView2);
+            this.tabPage2.ImageIndex = 1;
+            this.tabPage2.Location = new System.Drawing.Point(4, 26);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(757, 540);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "咨询回访";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(88, 12);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(116, 17);
+            this.label25.TabIndex = 1;
+            this.label25.Text = "咨询回访记录：";
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Location = new System.Drawing.Point(9, 11);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(21, 17);
+            this.label24.TabIndex = 0;
+            this.label24.Text = "—";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 298);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(56, 17);
+            this.label1.TabIndex = 3;
+            this.label1.Text = "记录人：";
+            // 
+            // button7
+            // 
+            this.button7.Location = new System.Drawing.Point(501, 390);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(161, 23);
+            this.button7.TabIndex = 5;
+            this.button7.Text = "添加回访记录";
+            this.button7.UseVisualStyleBackColor = true;
+            this.button7.Click += new System.EventHandler(this.button7_Click);
+            // 
+            // richTextBox1
+            // 
+            this.richTextBox1.Location = new System.Drawing.Point(12, 318);
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.Size = new System.Drawing.Size(650, 67);
+            this.richTextBox1.TabIndex = 4;
+            // 
+            // dataGridView2
+            // 
+            this.dataGridView2.AllowUserToAddRows = false;
+            this.dataGridView2.AllowUserToDeleteRows = false;
+            this.dataGridView2.AllowUserToResizeRows = false;
+            this.dataGridView2.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCellsExceptHeaders;
+            this.dataGridView2.BackgroundColor = System.Drawing.SystemColors.ButtonFace;
+            this.dataGridView2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            dataGridViewCellStyle6.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dataGridView2.DefaultCellStyle = dataGridViewCellStyle6;
+            this.dataGridView2.Location = new System.Drawing.Point(12, 33);
+            this.dataGridView2.Name = "dataGridView2";
+            this.dataGridView2.ReadOnly = true;
+            this.dataGridView2.RowHeadersWidth = 25;
+            this.dataGridView2.RowTemplate.Height = 23;
+            this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView2.Size = new System.Drawing.Size(650, 255);
+            this.dataGridView2.TabIndex = 2;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.AutoScroll = true;
+            this.tabPage1.Controls.Add(this.panel11);
+            this.tabPage1.Controls.Add(this.panel5);
+            this.tabPage1.Controls.Add(this.panel10);
+            this.tabPage1.Controls.Add(this.panel8);
+            this.tabPage1.Controls.Add(this.panel18);
+            this.tabPage1.Controls.Add(this.panel4);
+            this.tabPage1.Controls.Add(this.panel2);
+            this.tabPage1.Controls.Add(this.panel9);
+            this.tabPage1.Controls.Add(this.textBox15);
+            this.tabPage1.Controls.Add(this.button2);
+            this.tabPage1.Controls.Add(this.textBox_beizhu);
+            this.tabPage1.Controls.Add(this.panel6);
+            this.tabPage1.Controls.Add(this.panel3);
+            this.tabPage1.Controls.Add(this.panel1);
+            this.tabPage1.Controls.Add(this.button5);
+            this.tabPage1.Controls.Add(this.button4);
+            this.tabPage1.Controls.Add(this.panel17);
+            this.tabPage1.ImageIndex = 0;
+            this.tabPage1.Location = new System.Drawing.Point(4, 26);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(757, 540);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "基本信息";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // panel11
+            // 
+            this.panel11.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+            this.panel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel11.Controls.Add(this.label76);
+            this.panel11.Location = new System.Drawing.Point(23, 648);
+            this.panel11.Name = "panel11";
+            this.panel11.Size = new System.Drawing.Size(38, 33);
+            this.panel11.TabIndex = 42;
+            // 
+            // label76
+            // 
+            this.label76.AutoSize = true;
+            this.label76.Location = new System.Drawing.Point(2, 7);
+            this.label76.Name = "label76";
+            this.label76.Size = new System.Drawing.Size(32, 17);
+            this.label76.TabIndex = 0;
+            this.label76.Text = "文件";
+            // 
+            // panel5
+            // 
+            this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel5.Controls.Add(this.textBox_qz);
+            this.panel5.Controls.Add(this.label80);
+            this.panel5.Controls.Add(this.textBox_lq);
+            this.panel5.Controls.Add(this.label79);
+            this.panel5.Controls.Add(this.textBox_dj);
+            this.panel5.Controls.Add(this.label78);
+            this.panel5.Controls.Add(this.textBox_ht);
+            this.panel5.Controls.Add(this.label77);
+            this.panel5.Location = new System.Drawing.Point(60, 648);
+            this.panel5.Name = "panel5";
+            this.panel5.Size = new System.Drawing.Size(557, 33);
+            this.panel5.TabIndex = 41;
+            // 
+            // textBox_qz
+            // 
+            this.textBox_qz.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+            this.textBox_qz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox_qz.Location = new System.Drawing.Point(462, 4);
+            this.textBox_qz.Name = "textBox_qz";
+            this.textBox_qz.ReadOnly = true;
+            this.textBox_qz.Size = new System.Drawing.Size(85, 23);
+            this.textBox_qz.TabIndex = 7;
+            // 
+            // label80
+            // 
+            this.label80.AutoSize = true;
+            this.label80.Location = new System.Drawing.Point(424, 7);
+            this.label80.Name = "label80";
+            this.label80.Size = new System.Drawing.Size(32, 17);
+            this.label80.TabIndex = 6;
+            this.label80.Text = "签证";
+            // 
+            // textBox_lq
+            // 
+            this.textBox_lq.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+            this.textBox_lq.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox_lq.Location = new System.Drawing.Point(323, 4);
+            this.textBox_lq.Name = "textBox_lq";
+            this.textBox_lq.ReadOnly = true;
+            this.textBox_lq.Size = new System.Drawing.Size(85, 23);
+            this.textBox_lq.TabIndex = 5;
+            // 
+            // label79
+            // 
+            this.label79.AutoSize = true;
+            this.label79.Location = new System.Drawing.Point(285, 7);
+            this.label79.Name = "label79";
+            this.label79.Size = new System.Drawing.Size(32, 17);
+            this.label79.TabIndex = 4;
+            this.label79.Text = "录取";
+            // 
+            // textBox_dj
+            // 
+            this.textBox_dj.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+            this.textBox_dj.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox_dj.Location = new System.Drawing.Point(184, 4);
+            this.textBox_dj.Name = "textBox_dj";
+            this.textBox_dj.ReadOnly = true;
+            this.textBox_dj.Size = new System.Drawing.Size(85, 23);
+            this.textBox_dj.TabIndex = 3;
+            // 
+            // label78
+            // 
+            this.label78.AutoSize = true;
+            this.label78.Location = new System.Drawing.Point(146, 7);
+            this.label78.Name = "label78";
+            this.label78.Size = new System.Drawing.Size(32, 17);
+            this.label78.TabIndex = 2;
+            this.label78.Text = "递件";
+            // 
+            // textBox_ht
+            // 
+            this.textBox_ht.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+            this.textBox_ht.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox_ht.Location = new System.Drawing.Point(45, 4);
+            this.textBox_ht.Name = "textBox_ht";
+            this.textBox_ht.ReadOnly = true;
+            this.textBox_ht.Size = new System.Drawing.Size(85, 23);
+            this.textBox_ht.TabIndex = 1;
+            // 
+            // label77
+            // 
+            this.label77.AutoSize = true;
+            this.label77.Location = new System.Drawing.Point(7, 7);
+            this.label77.Name = "label77";
+            this.label77.Size = new System.Drawing.Size(32, 17);
+            this.label77.TabIndex = 0;
+            this.label77.Text = "合同";
+            // 
+            // panel10
+            // 
+            this.panel10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel10.Controls.Add(this.textBox_guojia);
+            this.panel10.Controls.Add(this.label12);
+            this.panel10.Controls.Add(this.textBox_pw4);
+            this.panel10.Controls.Add(this.textBox_yt4);
+            this.panel10.Controls.Add(this.textBox_id4);
+            this.panel10.Controls.Add(this.button34);
+            this.panel10.Controls.Add(this.label17);
+            this.panel10.Controls.Add(this.button33);
+            this.panel10.Controls.Add(this.button23);
+            this.panel10.Controls.Add(this.textBox_celapw);
+            this.panel10.Controls.Add(this.label19);
+            this.panel10.Controls.Add(this.label75);
+            this.panel10.Controls.Add(this.label18);
+            this.panel10.Controls.Add(this.textBox_celaid);
+            this.panel10.Controls.Add(this.label20);
+            this.panel10.Controls.Add(this.button38);
+            this.panel10.Controls.Add(this.button36);
+            this.panel10.Controls.Add(this.button24);
+            this.panel10.Controls.Add(this.textBox_pw3);
+            this.panel10.Controls.Add(this.textBox_yt3);
+            this.panel10.Controls.Add(this.textBox_id3);
+            this.panel10.Controls.Add(this.button21);
+            this.panel10.Controls.Add(this.button22);
+            this.panel10.Controls.Add(this.textBox_pw2);
+            this.panel10.Controls.Add(this.textBox_yt2);
+            this.panel10.Controls.Add(this.textBox_id2);
+            this.panel10.Controls.Add(this.button20);
+            this.panel10.Controls.Add(this.button19);
+            this.panel10.Controls.Add(this.textBox_pw1);
+            this.panel10.Controls.Add(this.textBox_yt1);
+            this.panel10.Controls.Add(this.button31);
+            this.panel10.Controls.Add(this.textBox_id1);
+            this.panel10.Controls.Add(this.panel7);
+            this.panel10.Location = new System.Drawing.Point(60, 430);
+            this.panel10.Name = "panel10";
+            this.panel10.Size = new System.Drawing.Size(557, 136);
+            this.panel10.TabIndex = 43;
+            // 
+            // textBox_guojia
+            // 
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+        }
+
         void InitializeComponentPart2()
         {
 

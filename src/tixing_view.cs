@@ -42,7 +42,7 @@ namespace WindowsFormsApplication1
             dataGridView_tx.Columns[4].Width = dataGridView_tx.Width - 245;
             // The id column is kept at width 1 rather than removed, because the menu actions read
             // Cells[5] as the row key for the UPDATE.
-            dataGridView_tx.Columns[5].Width = 1;
+            dataGridView_tx.Columns[5].Width = 5;
 
             // Opening the form counts as reading everything, so the stored unread count and the
             // one held by main are both reset.

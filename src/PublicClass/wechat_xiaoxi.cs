@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1.PublicClass
             // A token is fetched on every send.
             string s4 = json.get_token();//通过json获取token
             WebClient client = new WebClient { Encoding = Encoding.UTF8 };
-            string a = client.UploadString("https://api.weixin.qq.com/cgi-bin/message/template/send?access_token=" + s4, s3);
+            string a = client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + s4, s3);
             return a;
         }
         //------排课提醒模板------//
@@ -86,7 +86,7 @@ namespace WindowsFormsApplication1.PublicClass
             string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + first + "\"},\"keyword1\": { \"value\": \"" + key1 + "\"},\"keyword2\": { \"value\": \"" + key2 + "\"},\"keyword3\": { \"value\": \"" + key3 + "\"},\"remark\": {\"value\": \"" + end + "\" }}}";
             string s4 = json.get_token();
             WebClient client = new WebClient { Encoding = Encoding.UTF8 };
-            string a = client.UploadString("https://api.weixin.qq.com/cgi-bin/message/template/send?access_token=" + s4, s3);
+            string a = client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + s4, s3);
             return a;
         }
 

@@ -1,0 +1,3 @@
+// Namespaces the code imports with nothing of its own in them.
+namespace Tools { }
+namespace IrisSkin2 { }
