@@ -40,7 +40,7 @@ namespace WindowsFormsApplication1
             // The content column takes the width left over. With a grid 471 wide, it gets 471 -
             // 245 = 226.
             dataGridView_tx.Columns[4].Width = dataGridView_tx.Width - 245;
-            // The id column is kept at width 1 rather than removed, because the menu actions read
+            // The id column is kept at the smallest width (5) rather than removed, because the menu actions read
             // Cells[5] as the row key for the UPDATE.
             dataGridView_tx.Columns[5].Width = 5;
 
