@@ -107,7 +107,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label label_stu;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox comboBox_tea;
-        private System.Windows.Forms.Label label2;
+        protected System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox textBox_neirong;
         private System.Windows.Forms.Button button1;
     }

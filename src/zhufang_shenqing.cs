@@ -9,6 +9,8 @@ namespace WindowsFormsApplication1
     public partial class zhufang_shenqing : Form
     {
         public static string stu_name, tea1_name;
+        //申请写入的表和收件老师的未读计数（住房证明申请 zhufang_sq 用同一表单）
+        protected string biao = "student_wenshu", num = "ws_num";
 
         public zhufang_shenqing()
         {
@@ -32,10 +34,10 @@ namespace WindowsFormsApplication1
                 MessageBox.Show("请选择处理老师！");
                 return;
             }
-            string sql = "insert into student_wenshu(name,send_teacher,rev_teacher,send_time,neirong,state) values(@name,@send,@rev,@time,@neirong,'待办')";
+            string sql = "insert into " + biao + "(name,send_teacher,rev_teacher,send_time,neirong,state) values(@name,@send,@rev,@time,@neirong,'待办')";
             DBoperate.sqloperate(sql, new SqlParameter("@name", stu_name ?? ""), new SqlParameter("@send", tea1_name ?? ""), new SqlParameter("@rev", comboBox_tea.Text),
                 new SqlParameter("@time", DateTime.Now.ToString()), new SqlParameter("@neirong", textBox_neirong.Text.Trim()));
-            DBoperate.sqloperate("update teacher set ws_num=ws_num+1 where name=@rev", new SqlParameter("@rev", comboBox_tea.Text));
+            DBoperate.sqloperate("update teacher set " + num + "=" + num + "+1 where name=@rev", new SqlParameter("@rev", comboBox_tea.Text));
             MessageBox.Show("申请已提交！");
             this.Close();
         }

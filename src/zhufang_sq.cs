@@ -1,43 +1,15 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-using WindowsFormsApplication1.DataClass;
-
 namespace WindowsFormsApplication1
 {
-    public partial class zhufang_sq : Form
+    //住房证明申请：与文书拟制申请同一表单，写入住房证明申请
+    public class zhufang_sq : zhufang_shenqing
     {
-        public static string stu_name, tea1_name;
-
         public zhufang_sq()
         {
-            InitializeComponent();
-        }
-
-        private void zhufang_sq_Load(object sender, EventArgs e)
-        {
-            label_stu.Text = "学生：" + stu_name;
-            DataTable dt = DBoperate.getdataset("select name from teacher order by name").Tables[0];
-            foreach (DataRow row in dt.Rows)
-            {
-                comboBox_tea.Items.Add(row[0].ToString());
-            }
-        }
-
-        private void button1_Click(object sender, EventArgs e)
-        {
-            if (comboBox_tea.Text == "")
-            {
-                MessageBox.Show("请选择处理老师！");
-                return;
-            }
-            string sql = "insert into student_zhufang(name,send_teacher,rev_teacher,send_time,neirong,state) values(@name,@send,@rev,@time,@neirong,'待办')";
-            DBoperate.sqloperate(sql, new SqlParameter("@name", stu_name ?? ""), new SqlParameter("@send", tea1_name ?? ""), new SqlParameter("@rev", comboBox_tea.Text),
-                new SqlParameter("@time", DateTime.Now.ToString()), new SqlParameter("@neirong", textBox_neirong.Text.Trim()));
-            DBoperate.sqloperate("update teacher set zf_num=zf_num+1 where name=@rev", new SqlParameter("@rev", comboBox_tea.Text));
-            MessageBox.Show("申请已提交！");
-            this.Close();
+            biao = "student_zhufang";
+            num = "zf_num";
+            label2.Text = "证明要求：";
+            Name = "zhufang_sq";
+            Text = "住房证明申请";
         }
     }
 }

@@ -1,53 +1,19 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-using WindowsFormsApplication1.DataClass;
-
 namespace WindowsFormsApplication1
 {
-    public partial class zhufang_view : Form
+    //住房证明申请查看：与文书拟制申请查看同一表单
+    public class zhufang_view : wenshu_view
     {
-        public static string teacher_name;
-
         public zhufang_view()
         {
-            InitializeComponent();
+            biao = "student_zhufang";
+            num = "zf_num";
+            Name = "zhufang_view";
+            Text = "住房证明申请查看";
         }
 
-        private void zhufang_view_Load(object sender, EventArgs e)
+        protected override void qingling()
         {
-            load_list();
-            // 打开即视为已读：清零本人的未读数（可能由计时器线程打开，只改 main 的静态字段，不碰其控件）
-            DBoperate.sqloperate("update teacher set zf_num=0 where name=@t", new SqlParameter("@t", teacher_name ?? ""));
             main.zf_num = 0;
-        }
-
-        private void load_list()
-        {
-            string sql = "select state as '状态',send_time as '申请时间',name as '学生',send_teacher as '申请人',neirong as '申请内容',chuli_neirong as '处理说明',id as '序号' from student_zhufang where rev_teacher=@t order by state,send_time desc";
-            dataGridView1.DataSource = DBoperate.getdataset(sql, new SqlParameter("@t", teacher_name ?? "")).Tables[0];
-        }
-
-        private void dataGridView1_SelectionChanged(object sender, EventArgs e)
-        {
-            if (dataGridView1.CurrentRow != null)
-            {
-                textBox_neirong.Text = dataGridView1.CurrentRow.Cells[4].Value.ToString();
-            }
-        }
-
-        private void button1_Click(object sender, EventArgs e)
-        {
-            if (dataGridView1.CurrentRow == null)
-            {
-                return;
-            }
-            string sql = "update student_zhufang set state='完成',chuli_time=@time,chuli_neirong=@cl where id=@id";
-            DBoperate.sqloperate(sql, new SqlParameter("@time", DateTime.Now.ToString()), new SqlParameter("@cl", textBox_chuli.Text.Trim()),
-                new SqlParameter("@id", Convert.ToInt32(dataGridView1.CurrentRow.Cells[6].Value)));
-            MessageBox.Show("已处理完成！");
-            load_list();
         }
     }
 }
