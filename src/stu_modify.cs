@@ -7,27 +7,24 @@ using WindowsFormsApplication1.DataClass;
 
 namespace WindowsFormsApplication1
 {
-    public partial class stu_modify : Form
+    public class stu_modify : student_add
     {
         public static string birthday, chuguo_nianfen, chuguo_yuefen, city, cn, daxue, gaozhong, guojia, laiyuan, lastmodifyer, schooltype, schooltype2, shenqing_type, shuoshi, sscc, stu_QQ, stu_addr, stu_beizhu, stu_celaid, stu_celapw, stu_daxue, stu_email, stu_gaokao, stu_juqian, stu_name, stu_sex, stu_tel, stu_tel2, stu_tel3, stu_type, stu_want1, stu_want2, stu_want3, stu_want4, stu_want5, stu_wanta, stu_wantb, stu_wantc, stu_wantd, stu_wante, stu_xueli, stu_yuyan, sxgz, wechat, yuyan2, yxcc;
 
+        //与添加学生同一表单：姓名不可改，按钮为保存
         public stu_modify()
         {
-            InitializeComponent();
+            textBox_name.ReadOnly = true;
+            comboBox_type.DropDownStyle = ComboBoxStyle.DropDown;
+            button1.Text = "保存";
+            Name = "stu_modify";
+            Text = "修改学生信息";
         }
 
         //main在构造之后才给静态字段赋值，所以在Load里读
-        private void stu_modify_Load(object sender, EventArgs e)
+        protected override void student_add_Load(object sender, EventArgs e)
         {
-            for (int i = DateTime.Now.Year - 1; i <= DateTime.Now.Year + 5; i++)
-            {
-                comboBox_nian.Items.Add(i + "年");
-            }
-            DataSet ds = DBoperate.getdataset("select daili_name from student_daili order by daili_name");
-            foreach (DataRow dr in ds.Tables[0].Rows)
-            {
-                comboBox_laiyuan.Items.Add(dr[0].ToString());
-            }
+            base.student_add_Load(sender, e);
             textBox_name.Text = stu_name;
             textBox_sex.Text = stu_sex;
             textBox_birth.Text = birthday;
@@ -76,7 +73,7 @@ namespace WindowsFormsApplication1
         }
 
         //保存：姓名不在这里改（main的修改姓名按钮负责改名）
-        private void button1_Click(object sender, EventArgs e)
+        protected override void button1_Click(object sender, EventArgs e)
         {
             // 出国时间存成“年”+“月”，main按Substring(0,5)和Substring(5,2)拆开
             string sql = "update student_base set lastmodifyer=@lastmodifyer,last_modify_time=@time,chuguoshijian=@chuguoshijian";
@@ -96,11 +93,6 @@ namespace WindowsFormsApplication1
             }
             DBoperate.sqloperate(sql + " where name=@name", ps.ToArray());
             MessageBox.Show("修改成功！");
-            this.Close();
-        }
-
-        private void button2_Click(object sender, EventArgs e)
-        {
             this.Close();
         }
     }

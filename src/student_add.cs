@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
             InitializeComponent();
         }
 
-        private void student_add_Load(object sender, EventArgs e)
+        protected virtual void student_add_Load(object sender, EventArgs e)
         {
             for (int i = DateTime.Now.Year - 1; i <= DateTime.Now.Year + 5; i++)
             {
@@ -32,7 +32,7 @@ namespace WindowsFormsApplication1
         }
 
         //添加：姓名必填且不能重名（姓名是所有表的关联键）
-        private void button1_Click(object sender, EventArgs e)
+        protected virtual void button1_Click(object sender, EventArgs e)
         {
             string name = textBox_name.Text.Trim();
             if (name == string.Empty)
