@@ -2,7 +2,7 @@
 -- Every table the program's SQL names, in the column order its `select *` positional reads need
 -- (see the comments), plus the system settings table sys_set and the seed rows for a first login.
 -- Dates are stored as text, as the program writes them (DateTime.Now formatted by the client culture).
--- stubs/SqlServer (the SQL Server stand-in) runs this script when the database is missing:
+-- stubs/SqlServer (the SQL Server stand-in) runs this script when the database is missing or the script changed:
 -- a statement ends with `;` at the end of a line (or at a line holding only GO).
 
 -- ===== student_base: select * read by position 0..81 (main.4.cs:544-635) =====
@@ -252,7 +252,9 @@ CREATE TABLE student_hetong (
 );
 CREATE TABLE student_tuijian (
     name    nvarchar(50),
-    teacher nvarchar(50)
+    teacher nvarchar(50),
+    time    nvarchar(50),
+    neirong nvarchar(4000)
 );
 CREATE TABLE student_school_add (
     name    nvarchar(50),
@@ -261,9 +263,11 @@ CREATE TABLE student_school_add (
     teacher nvarchar(50)
 );
 CREATE TABLE student_filedir (
-    student nvarchar(50),
-    dir     nvarchar(500),
-    teacher nvarchar(50)
+    student  nvarchar(50),
+    dir      nvarchar(500),             -- category = folder on the file server (fileupload)
+    teacher  nvarchar(50),
+    filename nvarchar(200),
+    uptime   nvarchar(50)
 );
 CREATE TABLE student_daili (
     daili_father nvarchar(50),
@@ -279,7 +283,7 @@ CREATE TABLE px_fee (
     time    nvarchar(50),
     beizhu  nvarchar(4000)
 );
-CREATE TABLE px_banji      ( creator nvarchar(50) );
+CREATE TABLE px_banji      ( creator nvarchar(50), banji_name nvarchar(100), create_time nvarchar(50) );
 CREATE TABLE px_stu_base   ( teacher nvarchar(50) );
 CREATE TABLE px_teacher    ( creator nvarchar(50) );
 CREATE TABLE px_yiduiyi_pj ( jiluren nvarchar(50) );
@@ -355,7 +359,8 @@ CREATE TABLE mianqian_paike (
 -- ===== WeChat =====
 CREATE TABLE wx_login (
     openid nvarchar(100),
-    phone  nvarchar(50)
+    phone  nvarchar(50),
+    name   nvarchar(50)                 -- who verified; public_class.del_wx_phone deletes by the old name after a rename
 );
 CREATE TABLE wx_xiaoxi_list (
     teacher        nvarchar(50),
@@ -379,29 +384,17 @@ INSERT INTO sys_set (set_name, set_zhi) VALUES (N'管理员', N'管理员');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'英语文案主管', N'');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'法语文案主管', N'');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'资源分配员', N'');
-
--- <issue 7> file manager (fileupload): one row per uploaded file; dir = category = folder on the file server
-ALTER TABLE student_filedir ADD filename nvarchar(200);
-ALTER TABLE student_filedir ADD uptime nvarchar(50);
--- training classes (banji_edit)
-ALTER TABLE px_banji ADD banji_name nvarchar(100);
-ALTER TABLE px_banji ADD create_time nvarchar(50);
-
--- <issue 10> WeChat service account: appid and secret (match stubs/start-services.sh, the WeChat API stand-in)
+-- WeChat service account: appid and secret (match stubs/start-services.sh, the WeChat API stand-in)
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'微信appid', N'wx5f2a9c0e31d7b846');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'微信secret', N'3b8e1f0c6a9d47e2b5c81f9a0d6e7c34');
 
--- <issue 5> system mailbox (sysmail_set, mail.mail_send): the local SMTP stand-in of stubs/start-services.sh
+-- system mailbox (sysmail_set, mail.mail_send): the local SMTP stand-in of stubs/start-services.sh
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'系统邮箱服务器', N'127.0.0.1');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'系统邮箱端口', N'2525');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'系统邮箱账号', N'xsgl@127.0.0.1');
 INSERT INTO sys_set (set_name, set_zhi) VALUES (N'系统邮箱密码', N'Xsgl2026!');
 
--- <issue 4> recommendations (tuijian): when and what was recommended
-ALTER TABLE student_tuijian ADD time nvarchar(50);
-ALTER TABLE student_tuijian ADD neirong nvarchar(4000);
-
--- issue 6: document-drafting (文书拟制) and housing-certificate (住房证明) requests
+-- ===== document-drafting (文书拟制) and housing-certificate (住房证明) requests =====
 CREATE TABLE student_wenshu (
     id           int IDENTITY(1,1) PRIMARY KEY,
     name         nvarchar(50),
@@ -424,10 +417,7 @@ CREATE TABLE student_zhufang (
     chuli_time   nvarchar(50),
     chuli_neirong nvarchar(4000)
 );
--- <issue 9> administration
--- wx_login.name: the teacher or student name the WeChat user verified under; public_class.del_wx_phone
--- deletes the binding by the old name after tea_name_change renamed the teacher everywhere else.
-ALTER TABLE wx_login ADD name nvarchar(50);
+-- ===== administration =====
 -- consultants who take part in the automatic distribution of new students (auto_distribute, auto_tj)
 CREATE TABLE auto_fenpei (
     teacher nvarchar(50)
