@@ -563,7 +563,6 @@ namespace WindowsFormsApplication1
             this.textBox_lxcx.Name = "textBox_lxcx";
             this.textBox_lxcx.Size = new System.Drawing.Size(74, 21);
             this.textBox_lxcx.TabIndex = 1;
-            this.toolTip1.SetToolTip(this.textBox_lxcx, "按电话、QQ、邮箱、微信查找");
             this.textBox_lxcx.TextChanged += new System.EventHandler(this.textBox_lxcx_TextChanged);
             // 
             // label124
@@ -581,7 +580,6 @@ namespace WindowsFormsApplication1
             this.textBox18.Name = "textBox18";
             this.textBox18.Size = new System.Drawing.Size(50, 21);
             this.textBox18.TabIndex = 3;
-            this.toolTip1.SetToolTip(this.textBox18, "按姓名或拼音首字母查找");
             this.textBox18.TextChanged += new System.EventHandler(this.textBox18_TextChanged);
             // 
             // button28
@@ -609,7 +607,6 @@ namespace WindowsFormsApplication1
             this.textBox_schoolcx.Name = "textBox_schoolcx";
             this.textBox_schoolcx.Size = new System.Drawing.Size(56, 21);
             this.textBox_schoolcx.TabIndex = 6;
-            this.toolTip1.SetToolTip(this.textBox_schoolcx, "按院校、专业、备注查找");
             this.textBox_schoolcx.TextChanged += new System.EventHandler(this.textBox_schoolcx_TextChanged);
             // 
             // dataGridView_qianyue
