@@ -118,8 +118,9 @@ namespace WindowsFormsApplication1
             // "not a number" message.
             if (Int32.TryParse(jingwai2.Text, out int_jingwai2) && Int32.TryParse(liuxue.Text, out int_liuxue) && Int32.TryParse(yuyan.Text, out int_yuyan) && Int32.TryParse(zuopin.Text, out int_zuopin) && Int32.TryParse(jingwai.Text, out int_jingwai) && Int32.TryParse(dingjin.Text, out int_dingjin) && Int32.TryParse(qianyue_1.Text, out int_qianyue_1) && Int32.TryParse(qianyue_2.Text, out int_qianyue_2) && Int32.TryParse(dailifee.Text, out int_dailifee) && Int32.TryParse(daili_1.Text, out int_daili_1) && Int32.TryParse(daili_2.Text, out int_daili_2) && Int32.TryParse(jiangxuejin.Text, out int_jxj) && Int32.TryParse(jingnei2.Text, out int_liuxue2) && Int32.TryParse(jwsq.Text, out int_jwsq) && Int32.TryParse(gzf.Text, out int_gzf) && Int32.TryParse(sq1.Text, out int_sq1) && Int32.TryParse(sq2.Text, out int_sq2) && Int32.TryParse(sq3.Text, out int_sq3) && Int32.TryParse(xfyj.Text, out int_xfyj) && Int32.TryParse(zsyj.Text, out int_zsyj) && Int32.TryParse(srzf.Text, out int_srz) && Int32.TryParse(qt1.Text, out int_qt1) && Int32.TryParse(qt2.Text, out int_qt2) && Int32.TryParse(jgfy.Text, out int_jgyj) && Int32.TryParse(yxfy.Text, out int_yxyj) && Int32.TryParse(ztgh.Text, out int_ztgh) && Int32.TryParse(wenshu.Text, out int_wenshu) && Int32.TryParse(sanzheng.Text, out int_sanzheng) && Int32.TryParse(eef.Text, out int_eef) && Int32.TryParse(mqda.Text, out int_mianqian) && Int32.TryParse(zfzm.Text, out int_zfzm) && Int32.TryParse(diqian.Text, out int_diqian) && Int32.TryParse(dxqt.Text, out int_dxqt))
             {
-                // int_qianyue is not parsed here. It holds the last total from fee_textbox_change.
-                // The save goes ahead if that total or the institution commission is non-zero.
+                // The total is computed from the boxes just parsed. The save goes ahead if that
+                // total or the institution commission is non-zero.
+                fee_textbox_change();
                 if (int_qianyue != 0 || int_jgyj != 0)
                 {
                     String select_sql = "select * from student_total_fee where name='" + sql_escape(stu_name) + "'";
@@ -363,6 +364,12 @@ namespace WindowsFormsApplication1
                 }
                 else
                 {
+                    // A student with no fee row starts from the placeholder times, not those of the
+                    // student opened before.
+                    dingjin_time = qianyue1_time = qianyue2_time = liuxue_time = yuyan_time = zuopin_time = jingwai_time = jiangxuejin_time =
+                        jingnei2_time = jingwai_sq_time = gongzheng_time = sq1_time = sq2_time = sq3_time = xuefei_time = zhusu_time =
+                        renzheng_time = qita1_time = qita2_time = jingwai2_time = ztgh_time = wenshu_time = sanzheng_time = eef_time =
+                        mianqian_time = zfzm_time = diqian_time = dxqt_time = Convert.ToDateTime("2000/01/01 01:01:01");
                     //获取代理渠道
                     String dl = "select laiyuan1 from student_base where name='" + sql_escape(stu_name) + "'";
                     // This branch runs only when the student has no fee row yet. The agent is

@@ -146,7 +146,8 @@ namespace WindowsFormsApplication1
 
             if (ds.Tables[0].Rows.Count > 0)
             {
-
+                // The date cells (录入日期, 境内签约时间, 最后修改) are datetime and take the value as read,
+                // so an empty date stays empty.
                 if (this.tabControl2.SelectedTab == this.tabPage7)
                 {
                     this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[0].Value = ds.Tables[0].Rows[0][0].ToString();//显示姓名
@@ -160,10 +161,10 @@ namespace WindowsFormsApplication1
                     this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[6].Value = ds.Tables[0].Rows[0][6].ToString();
                     this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7].ToString();
                     this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[8].Value = ds.Tables[0].Rows[0][8].ToString();
-                    this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9].ToString();//录入日期
+                    this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9];//录入日期
                     this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[10].Value = ds.Tables[0].Rows[0][10].ToString();//录入老师
-                    this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11].ToString();//境内签约时间
-                    this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12].ToString();//最后修改
+                    this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11];//境内签约时间
+                    this.dataGridView_qianyue.Rows[dataGridView_qianyue.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12];//最后修改
                 }
                 
                 if (this.tabControl2.SelectedTab == this.tabPage8)
@@ -173,14 +174,14 @@ namespace WindowsFormsApplication1
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[2].Value = ds.Tables[0].Rows[0][2].ToString();
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[3].Value = ds.Tables[0].Rows[0][3].ToString();
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[4].Value = ds.Tables[0].Rows[0][4].ToString();
-                    this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[5].Value = ds.Tables[0].Rows[0][5].ToString();//录入日期
+                    this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[5].Value = ds.Tables[0].Rows[0][5];//录入日期
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[6].Value = ds.Tables[0].Rows[0][6].ToString();//录入老师                
-                    this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7].ToString();
+                    this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7];
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[8].Value = ds.Tables[0].Rows[0][8].ToString();
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9].ToString();
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[10].Value = ds.Tables[0].Rows[0][10].ToString(); ;
                     this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11].ToString();//文案老师
-                    this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12].ToString();
+                    this.dataGridView_noqianyue.Rows[dataGridView_noqianyue.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12];
                 }
                 if (this.tabControl2.SelectedTab == this.tabPage15)
                 {
@@ -194,10 +195,10 @@ namespace WindowsFormsApplication1
                     this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[6].Value = ds.Tables[0].Rows[0][6].ToString();
                     this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7].ToString();
                     this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[8].Value = ds.Tables[0].Rows[0][8].ToString();
-                    this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9].ToString();
+                    this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9];
                     this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[10].Value = ds.Tables[0].Rows[0][10].ToString(); ;
-                    this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11].ToString();
-                    this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12].ToString();
+                    this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11];
+                    this.dataGridView_mianqian.Rows[dataGridView_mianqian.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12];
                 }
                 if (this.tabControl2.SelectedTab == this.tabPage13)
                 {
@@ -211,10 +212,10 @@ namespace WindowsFormsApplication1
                     this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[6].Value = ds.Tables[0].Rows[0][6].ToString();
                     this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7].ToString();
                     this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[8].Value = ds.Tables[0].Rows[0][8].ToString();
-                    this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9].ToString();
+                    this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9];
                     this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[10].Value = ds.Tables[0].Rows[0][10].ToString(); ;
-                    this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11].ToString();
-                    this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12].ToString();
+                    this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11];
+                    this.dataGridView_px.Rows[dataGridView_px.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12];
                 }
                 if (this.tabControl2.SelectedTab == this.tabPage12)
                 {
@@ -228,10 +229,10 @@ namespace WindowsFormsApplication1
                     this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[6].Value = ds.Tables[0].Rows[0][6].ToString();
                     this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7].ToString();
                     this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[8].Value = ds.Tables[0].Rows[0][8].ToString();
-                    this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9].ToString();
+                    this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9];
                     this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[10].Value = ds.Tables[0].Rows[0][10].ToString(); ;
-                    this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11].ToString();
-                    this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12].ToString();
+                    this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11];
+                    this.dataGridView_jw.Rows[dataGridView_jw.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12];
                 }
                 if (this.tabControl2.SelectedTab == this.tabPage17)
                 {
@@ -245,10 +246,10 @@ namespace WindowsFormsApplication1
                     this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[6].Value = ds.Tables[0].Rows[0][6].ToString();
                     this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[7].Value = ds.Tables[0].Rows[0][7].ToString();
                     this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[8].Value = ds.Tables[0].Rows[0][8].ToString();
-                    this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9].ToString();
+                    this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[9].Value = ds.Tables[0].Rows[0][9];
                     this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[10].Value = ds.Tables[0].Rows[0][10].ToString(); ;
-                    this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11].ToString();
-                    this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12].ToString();
+                    this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[11].Value = ds.Tables[0].Rows[0][11];
+                    this.dataGridView_dx.Rows[dataGridView_dx.CurrentRow.Index].Cells[12].Value = ds.Tables[0].Rows[0][12];
                 }
                
             }

@@ -303,15 +303,13 @@ namespace WindowsFormsApplication1
                     // Setting SelectedIndex may fire the sub-tab change handler before this query
                     // runs.
                     tabControl2.SelectedIndex = 0;
-                    // len(zxteacher)<1 is false for NULL, so this finds only rows with an empty
-                    // string, not NULL ones, unlike the admin filters below.
-                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where zxzg='" + sql_text(teachername) + "' and len(zxteacher)<1";
+                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where zxzg='" + sql_text(teachername) + "' and (zxteacher is Null or len(zxteacher)<1)";
                     dataGridView1_chaxun(sql1, mysql_px);//zxzg查找语句
                 }
                 if (teachertype == "WAZG")
                 {
                     tabControl2.SelectedIndex = 1;
-                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where wazg='" + sql_text(teachername) + "' and len(wateacher)<1";
+                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where wazg='" + sql_text(teachername) + "' and (wateacher is Null or len(wateacher)<1)";
                     dataGridView1_chaxun(sql1, mysql_px);//wazg查找语句
                 }
                 if (teachertype == "admin")
@@ -590,17 +588,15 @@ namespace WindowsFormsApplication1
                     textBox_tel3.Text = dataset.Tables[0].Rows[0][38].ToString();
                     textBox_gaozhong.Text = dataset.Tables[0].Rows[0][39].ToString();
                     textBox_dx.Text = dataset.Tables[0].Rows[0][40].ToString();//在读大专
-                    // The follow-up field packs a 5-character time and then a 2-character student
-                    // type, e.g. "03-15A1" gives "03-15" and "A1". A 4-character value passes this
-                    // check but Substring(0, 5) then throws, and a 6-character value makes
-                    // Substring(5, 2) throw.
-                    if (dataset.Tables[0].Rows[0][41].ToString().Length > 3)
+                    // 出国时间 is the 5-character year ("2028年") and then the month, e.g. "2028年10月"
+                    // gives "2028年" and "10月"; a shorter value shows neither.
+                    if (dataset.Tables[0].Rows[0][41].ToString().Length > 4)
                     {
                         textBox17.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(0, 5);//回访时间
 
                         if (dataset.Tables[0].Rows[0][41].ToString().Length > 5)
                         {
-                            textBox16.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(5, 2);//学生类别
+                            textBox16.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(5);//学生类别
                         }
                         else
                         {

@@ -108,6 +108,14 @@ namespace WindowsFormsApplication1
                             DataClass.DBoperate.sqloperate(sqltuijian);
                             string sqlmq = "update student_mianqian set name='" + newname + "' where name='" + oldname + "'";
                             DataClass.DBoperate.sqloperate(sqlmq);
+                            string sqlpxfee = "update px_fee set name=@new where name=@old";
+                            DataClass.DBoperate.sqloperate(sqlpxfee, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
+                            string sqlpxhuifang = "update px_huifang set name=@new where name=@old";
+                            DataClass.DBoperate.sqloperate(sqlpxhuifang, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
+                            string sqlwenshu = "update student_wenshu set name=@new where name=@old";
+                            DataClass.DBoperate.sqloperate(sqlwenshu, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
+                            string sqlzhufang = "update student_zhufang set name=@new where name=@old";
+                            DataClass.DBoperate.sqloperate(sqlzhufang, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
                             MessageBox.Show("修改成功！");
                          
                             // The grid is refreshed with the raw new name, not the escaped one,
@@ -388,13 +396,13 @@ namespace WindowsFormsApplication1
                     dataGridView_qianyue.DataSource = dt;
                     for (int i = 0; i < dataGridView_qianyue.Rows.Count; i++)
                     {
-                        // A "2月" intake is coloured blue, "9月" green, and anything else red. A
-                        // null cell value would throw here.
-                        if (dataGridView_qianyue.Rows[i].Cells[1].Value.ToString().IndexOf("2月") > -1)
+                        // A February ("年02月") intake is coloured blue, September ("年09月") green,
+                        // and anything else red. A null cell value would throw here.
+                        if (dataGridView_qianyue.Rows[i].Cells[1].Value.ToString().EndsWith("年02月"))
                         {
                             dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(31, 141, 217);
                         }
-                        else if (dataGridView_qianyue.Rows[i].Cells[1].Value.ToString().IndexOf("9月") > -1)
+                        else if (dataGridView_qianyue.Rows[i].Cells[1].Value.ToString().EndsWith("年09月"))
                         {
                             dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(156, 196, 166);
                         }
@@ -726,22 +734,24 @@ namespace WindowsFormsApplication1
                 DataTable sff = datagridview_click.DataSource as DataTable;
 
                 string paixu_str = string.Empty;
+                // paixu numbers the columns in mysql's order; the unsigned list orders them
+                // differently, so each number is taken to its column name (2 is the type column).
+                string[] lie = { "姓名", "出国时间", sff.Columns[2].ColumnName, "咨询老师", "文案老师", "服务类型", "院校类型", "授课语言", "来源", "录入日期", "录入老师", "境内签约时间", "最后修改" };
                 // A value of -1 means the level was not chosen. The paixu dialog is expected to
                 // set these shared fields before it closes.
                 if (paixu_lie1 > -1)
                 {
-                    paixu_str = paixu_str + sff.Columns[paixu_lie1] + " " + paixu_type1;
+                    paixu_str = paixu_str + lie[paixu_lie1] + " " + paixu_type1;
                 }
 
                 if (paixu_lie2 > -1)
                 {
-                    // If level 1 was skipped but level 2 was set, the string starts with a comma,
-                    // which DataView.Sort rejects.
-                    paixu_str = paixu_str +"," + sff.Columns[paixu_lie2] + " " + paixu_type2;
+                    // The comma goes in only after a first key.
+                    paixu_str = paixu_str + (paixu_str == "" ? "" : ",") + lie[paixu_lie2] + " " + paixu_type2;
                 }
                 if (paixu_lie3 > -1)
                 {
-                    paixu_str = paixu_str +"," + sff.Columns[paixu_lie3] + " " + paixu_type3;
+                    paixu_str = paixu_str + (paixu_str == "" ? "" : ",") + lie[paixu_lie3] + " " + paixu_type3;
                 }
              // An empty string clears any existing sort. The column names are inserted without
              // brackets, so names containing spaces would break the expression.

@@ -68,73 +68,72 @@ namespace WindowsFormsApplication1
             try
             {
 
-                // Column 5 is the service type and column 6 the school type, following the order
-                // of the aliases in mysql; reordering that select changes which cells are read
-                // here.
-                if (dr.Cells[5].Value.ToString().Contains("单项"))
+                // The service type and the school type are read by column name, since the
+                // unsigned list orders its columns differently.
+                if (dr.Cells["服务类型"].Value.ToString().Contains("单项"))
                 {
                     // The checks are not exclusive, so when a value holds several keywords the
                     // last matching check wins the colour of the name cell.
-                    if (dr.Cells[5].Value.ToString().Contains("整体规划"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("整体规划"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(243, 80, 126); //单项整体规划
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("三证"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("三证"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(155, 185, 91); //单项服务类型
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("文书"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("文书"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(101, 209, 205); //单项服务类型
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("住房证明"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("住房证明"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(112, 123, 225); //单项服务类型
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("面培"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("面培"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(241, 241, 115); //单项服务类型
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("递签"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("递签"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(222, 152, 84); //单项服务类型
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("双认证"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("双认证"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(195, 104, 249); //单项服务类型
                     }
-                    if (dr.Cells[5].Value.ToString().Contains("申根签证"))
+                    if (dr.Cells["服务类型"].Value.ToString().Contains("申根签证"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(82, 200, 160); //单项服务类型
                     }
                 }
-                else if (dr.Cells[5].Value.ToString().Contains("全程"))
+                else if (dr.Cells["服务类型"].Value.ToString().Contains("全程"))
                 {
 
                     // Colours are reused between the two branches, so the same colour can mean a
                     // single service or a full-service school type.
-                    if (dr.Cells[6].Value.ToString().Contains("公立大学"))
+                    if (dr.Cells["院校类型"].Value.ToString().Contains("公立大学"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(243, 80, 126);
                     }
 
-                    if (dr.Cells[6].Value.ToString().Contains("高商"))
+                    if (dr.Cells["院校类型"].Value.ToString().Contains("高商"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(101, 209, 205);
                     }
-                    if (dr.Cells[6].Value.ToString().Contains("工程师"))
+                    if (dr.Cells["院校类型"].Value.ToString().Contains("工程师"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(155, 185, 91);
                     }
-                    if (dr.Cells[6].Value.ToString().Contains("技术"))
+                    if (dr.Cells["院校类型"].Value.ToString().Contains("技术"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(112, 123, 225);
                     }
-                    if (dr.Cells[6].Value.ToString().Contains("政治学院"))
+                    if (dr.Cells["院校类型"].Value.ToString().Contains("政治学院"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(241, 241, 115);
                     }
-                    if (dr.Cells[6].Value.ToString().Contains("艺术"))
+                    if (dr.Cells["院校类型"].Value.ToString().Contains("艺术"))
                     {
                         dr.Cells[0].Style.BackColor = System.Drawing.Color.FromArgb(195, 104, 249);
                     }

@@ -1,7 +1,8 @@
 -- Schema of the xsgl database (SQL Server dialect), shipped with the program.
 -- Every table the program's SQL names, in the column order its `select *` positional reads need
 -- (see the comments), plus the system settings table sys_set and the seed rows for a first login.
--- Dates are stored as text, as the program writes them (DateTime.Now formatted by the client culture).
+-- Times that the program orders by, compares or aggregates are datetime: the text it writes (DateTime.Now formatted by
+-- the client culture) converts on insert. Other dates are stored as text, as the program writes them.
 -- stubs/SqlServer (the SQL Server stand-in) runs this script when the database is missing or the script changed:
 -- a statement ends with `;` at the end of a line (or at a line holding only GO).
 
@@ -40,10 +41,10 @@ CREATE TABLE student_base (
     laiyuan            nvarchar(50),    -- 30 (or laiyuan1, see notes)
     lastmodifyer       nvarchar(50),    -- 31
     jnqianyueteacher   nvarchar(50),    -- 32
-    jnqianyue_date     nvarchar(50),    -- 33 never read by position
+    jnqianyue_date     datetime,        -- 33 never read by position
     jwqianyueteacher   nvarchar(50),    -- 34
     unk_35             nvarchar(50),    -- 35 never read
-    last_modify_time   nvarchar(50),    -- 36
+    last_modify_time   datetime,        -- 36
     birthday           nvarchar(50),    -- 37
     jiazhangdianhua2   nvarchar(50),    -- 38
     gaozhong           nvarchar(100),   -- 39
@@ -54,7 +55,7 @@ CREATE TABLE student_base (
     laiyuan1           nvarchar(50),    -- 44
     zlteacher          nvarchar(50),    -- 45
     wechat             nvarchar(50),    -- 46
-    showdate           nvarchar(50),    -- 47 slot free (never read by position)
+    showdate           datetime,        -- 47 slot free (never read by position)
     pinyin             nvarchar(50),    -- 48 slot free
     mq_qianyue         nvarchar(20),    -- 49 slot free
     px_qianyue         nvarchar(20),    -- 50 slot free
@@ -193,25 +194,25 @@ CREATE TABLE student_account (
 CREATE TABLE student_huifang (
     name           nvarchar(50),     -- 0
     teacher        nvarchar(50),     -- 1 (stored as 'teachername:')
-    time           nvarchar(50),     -- 2
+    time           datetime,         -- 2
     huifangneirong nvarchar(4000)    -- 3
 );
 CREATE TABLE student_WAhuifang (
     name    nvarchar(50),
     teacher nvarchar(50),
-    time    nvarchar(50),
+    time    datetime,
     neirong nvarchar(4000)
 );
 CREATE TABLE student_jingwai (
     name    nvarchar(50),
     teacher nvarchar(50),
-    time    nvarchar(50),
+    time    datetime,
     neirong nvarchar(4000)
 );
 CREATE TABLE px_huifang (
     name           nvarchar(50),
     teacher        nvarchar(50),
-    time           nvarchar(50),
+    time           datetime,
     huifangneirong nvarchar(4000)
 );
 
@@ -221,7 +222,7 @@ CREATE TABLE student_tixing (
     name         nvarchar(50),
     send_teacher nvarchar(50),
     rev_teacher  nvarchar(50),
-    send_time    nvarchar(50),
+    send_time    datetime,
     neirong      nvarchar(4000),
     state        nvarchar(20),
     chuli_time   nvarchar(50)
@@ -253,7 +254,7 @@ CREATE TABLE student_hetong (
 CREATE TABLE student_tuijian (
     name    nvarchar(50),
     teacher nvarchar(50),
-    time    nvarchar(50),
+    time    datetime,
     neirong nvarchar(4000)
 );
 CREATE TABLE student_school_add (
@@ -267,7 +268,7 @@ CREATE TABLE student_filedir (
     dir      nvarchar(500),             -- category = folder on the file server (fileupload)
     teacher  nvarchar(50),
     filename nvarchar(200),
-    uptime   nvarchar(50)
+    uptime   datetime
 );
 CREATE TABLE student_daili (
     daili_father nvarchar(50),
@@ -280,10 +281,10 @@ CREATE TABLE px_fee (
     chanpin nvarchar(50),
     jine    nvarchar(20),
     jiluren nvarchar(50),
-    time    nvarchar(50),
+    time    datetime,
     beizhu  nvarchar(4000)
 );
-CREATE TABLE px_banji      ( creator nvarchar(50), banji_name nvarchar(100), create_time nvarchar(50) );
+CREATE TABLE px_banji      ( creator nvarchar(50), banji_name nvarchar(100), create_time datetime );
 CREATE TABLE px_stu_base   ( teacher nvarchar(50) );
 CREATE TABLE px_teacher    ( creator nvarchar(50) );
 CREATE TABLE px_yiduiyi_pj ( jiluren nvarchar(50) );
@@ -316,7 +317,7 @@ CREATE TABLE gl_spr (
     sp_num  int
 );
 CREATE TABLE gl_sp (
-    sq_time      nvarchar(50),
+    sq_time      datetime,
     sq_tea       nvarchar(50),
     sq_type      nvarchar(50),
     sq_canshu    nvarchar(500),
@@ -365,7 +366,7 @@ CREATE TABLE wx_login (
 CREATE TABLE wx_xiaoxi_list (
     teacher        nvarchar(50),
     stu_name       nvarchar(50),
-    datetime       nvarchar(50),
+    datetime       datetime,
     xiaoxi_neirong nvarchar(4000),
     id             nvarchar(100)        -- WeChat msgid string, inserted explicitly
 );
@@ -400,7 +401,7 @@ CREATE TABLE student_wenshu (
     name         nvarchar(50),
     send_teacher nvarchar(50),
     rev_teacher  nvarchar(50),
-    send_time    nvarchar(50),
+    send_time    datetime,
     neirong      nvarchar(4000),
     state        nvarchar(20),
     chuli_time   nvarchar(50),
@@ -411,7 +412,7 @@ CREATE TABLE student_zhufang (
     name         nvarchar(50),
     send_teacher nvarchar(50),
     rev_teacher  nvarchar(50),
-    send_time    nvarchar(50),
+    send_time    datetime,
     neirong      nvarchar(4000),
     state        nvarchar(20),
     chuli_time   nvarchar(50),
@@ -425,6 +426,6 @@ CREATE TABLE auto_fenpei (
 -- suggestions (feedback)
 CREATE TABLE feedback (
     teacher nvarchar(50),
-    time    nvarchar(50),
+    time    datetime,
     neirong nvarchar(2000)
 );

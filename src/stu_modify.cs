@@ -75,7 +75,7 @@ namespace WindowsFormsApplication1
         //保存：姓名不在这里改（main的修改姓名按钮负责改名）
         protected override void button1_Click(object sender, EventArgs e)
         {
-            // 出国时间存成“年”+“月”，main按Substring(0,5)和Substring(5,2)拆开
+            // 出国时间存成“年”+“月”（两位月份，文本顺序即时间顺序），main按Substring(0,5)和Substring(5)拆开
             string sql = "update student_base set lastmodifyer=@lastmodifyer,last_modify_time=@time,chuguoshijian=@chuguoshijian";
             List<SqlParameter> ps = new List<SqlParameter>();
             ps.Add(new SqlParameter("@name", stu_name));

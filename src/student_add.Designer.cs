@@ -532,15 +532,15 @@ namespace WindowsFormsApplication1
             // 
             this.comboBox_yue.FormattingEnabled = true;
             this.comboBox_yue.Items.AddRange(new object[] {
-                        "1月",
-                        "2月",
-                        "3月",
-                        "4月",
-                        "5月",
-                        "6月",
-                        "7月",
-                        "8月",
-                        "9月",
+                        "01月",
+                        "02月",
+                        "03月",
+                        "04月",
+                        "05月",
+                        "06月",
+                        "07月",
+                        "08月",
+                        "09月",
                         "10月",
                         "11月",
                         "12月"});

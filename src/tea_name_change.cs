@@ -82,6 +82,9 @@ namespace WindowsFormsApplication1
                 sqlstr = "update gl_sp set spr3='" + s1 + "' where spr3='" + (s3) + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
+                sqlstr = "update gl_sp set sp_dqspr=@new where sp_dqspr=@old";
+                DataClass.DBoperate.sqloperate(sqlstr, new SqlParameter("@new", textBox1.Text.Trim()), new SqlParameter("@old", comboBox1.Text));
+
                 sqlstr = "update gl_spr set spr1='" + s1 + "' where spr1='" + (s3) + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
@@ -142,6 +145,12 @@ namespace WindowsFormsApplication1
 
                 sqlstr = "update student_base set zlteacher='" + s1 + "' where zlteacher='" + (s3) + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set wateacher2=@new where wateacher2=@old";
+                DataClass.DBoperate.sqloperate(sqlstr, new SqlParameter("@new", textBox1.Text.Trim()), new SqlParameter("@old", comboBox1.Text));
+
+                sqlstr = "update student_base set wazg2=@new where wazg2=@old";
+                DataClass.DBoperate.sqloperate(sqlstr, new SqlParameter("@new", textBox1.Text.Trim()), new SqlParameter("@old", comboBox1.Text));
 
 
                 sqlstr = "update student_filedir set teacher='" + s1 + "' where teacher='" + (s3) + "'";

@@ -184,13 +184,17 @@ namespace Tests
         }
 
         [Fact]
-        public void Rename_removes_the_wechat_binding()
+        public void Rename_carries_the_new_name_to_students_and_approvals_and_removes_the_wechat_binding()
         {
             Ui.Reset();
             Teacher("测试戊_admin", "ZX", "p5", "13900000005");
             Teacher("测试戊新_admin", null, null);
             Ui.Sql("delete from wx_login where openid='o测试戊_admin'");
             Ui.Sql("insert into wx_login(openid,phone,name) values('o测试戊_admin','13900000005','测试戊_admin')");
+            Student("测试生戊_admin", "");
+            Ui.Sql("update student_base set wateacher2='测试戊_admin',wazg2='测试戊_admin' where name='测试生戊_admin'");
+            Ui.Sql("delete from gl_sp where sq_no='测试戊_admin'");
+            Ui.Sql("insert into gl_sp(sq_no,sp_dqspr,sp_zhuangtai) values('测试戊_admin','测试戊_admin','未完成')");
             var f = new tea_name_change();
             f.Show();
             Select(Ui.Find<ComboBox>(f, "comboBox1"), "测试戊_admin");
@@ -199,6 +203,8 @@ namespace Tests
             Assert.Equal(new[] { "更改完毕！" }, Ui.Messages);
             Assert.Equal(1, Ui.Sql("select name from teacher where name='测试戊新_admin'").Rows.Count);
             Assert.Equal(0, Ui.Sql("select openid from wx_login where openid='o测试戊_admin'").Rows.Count);
+            Assert.Equal(new object[] { "测试戊新_admin", "测试戊新_admin" }, Ui.Sql("select wateacher2,wazg2 from student_base where name='测试生戊_admin'").Rows[0].ItemArray);
+            Assert.Equal("测试戊新_admin", Ui.Sql("select sp_dqspr from gl_sp where sq_no='测试戊_admin'").Rows[0][0]);
             Teacher("测试戊新_admin", null, null);
         }
 

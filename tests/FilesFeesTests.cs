@@ -163,10 +163,10 @@ namespace Tests
             f.Dispose();
         }
 
-        static fee OpenFee()
+        static fee OpenFee(string name = "h6缴费甲")
         {
             fee f = new fee();
-            fee.stu_name = "h6缴费甲";
+            fee.stu_name = name;
             fee.teachertype2 = "fee";
             return Show(f);
         }
@@ -202,6 +202,30 @@ namespace Tests
             Assert.Equal(new[] { "32000", "6000", "10000", "16000", "32000" }, new[] { "liuxue", "dingjin", "qianyue_1", "qianyue_2", "textBox_subfee" }.Select(n => Ui.Find<TextBox>(f, n).Text));
             Assert.True(System.Convert.ToDateTime(Ui.Sql("select qianyue2_time from student_total_fee where name='h6缴费甲'").Rows[0][0]) > System.DateTime.Now.AddMinutes(-5));
             f.Dispose();
+        }
+
+        [Fact]
+        public void A_student_without_fee_record_does_not_take_the_total_and_times_of_the_one_opened_before()
+        {
+            Ui.Reset();
+            AddStudent("h6缴费乙", null);
+            AddStudent("h6缴费丙", null);
+            Ui.Sql("delete from student_total_fee where name in ('h6缴费乙','h6缴费丙')");
+            fee f = OpenFee("h6缴费乙");
+            Save(f, "24500", "0", "0", "0");
+            Ui.Sql("update student_total_fee set yuyan_time='2025/3/1 10:00:00' where name='h6缴费乙'");
+            f.Dispose();
+            OpenFee("h6缴费乙").Dispose();
+
+            f = OpenFee("h6缴费丙");
+            Ui.Find<TextBox>(f, "dingjin").Text = "1000";
+            Ui.Click(f, "button1");
+            Assert.Equal("签约金额不能为0，如要放弃签约，请直接关闭！", Ui.Messages.Last());
+            Assert.Empty(Ui.Sql("select name from student_total_fee where name='h6缴费丙'").Rows);
+            Save(f, "3000", "1000", "0", "0");
+            f.Dispose();
+            var row = Ui.Sql("select qianyue,yuyan_time from student_total_fee where name='h6缴费丙'").Rows[0];
+            Assert.Equal(new object[] { 3000, "2000/1/1 1:01:01" }, row.ItemArray);
         }
     }
 }

@@ -44,8 +44,9 @@ namespace Tests
         [Fact]
         public void Header_click_on_departure_time_sorts_the_signed_grid()
         {
-            AddSigned("排序测试乙", "2033年2月");
-            AddSigned("排序测试甲", "2032年9月");
+            AddSigned("排序测试乙", "2033年02月");
+            AddSigned("排序测试甲", "2032年09月");
+            AddSigned("排序测试丙", "2032年12月");
             main m = StartTests.Login("管理员", "admin123");
             DataGridView grid = ShowSignedTab(m);
             Assert.Equal("出国时间", grid.Columns[1].HeaderText);
@@ -53,8 +54,9 @@ namespace Tests
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
             var times = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value.ToString()).ToList();
             Assert.Equal(times.OrderBy(t => t, System.StringComparer.Ordinal), times);
-            Assert.True(Row(grid, "排序测试甲").Index < Row(grid, "排序测试乙").Index);
+            Assert.True(Row(grid, "排序测试甲").Index < Row(grid, "排序测试丙").Index && Row(grid, "排序测试丙").Index < Row(grid, "排序测试乙").Index);
             Assert.Equal(System.Drawing.Color.FromArgb(31, 141, 217), Row(grid, "排序测试乙").Cells[1].Style.BackColor);
+            Assert.Equal(System.Drawing.Color.FromArgb(255, 75, 117), Row(grid, "排序测试丙").Cells[1].Style.BackColor);
             m.Dispose();
         }
 

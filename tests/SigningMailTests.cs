@@ -59,9 +59,16 @@ namespace Tests
         [Fact]
         public void Signing_one_and_a_batch_writes_the_status_and_main_follows_it()
         {
+            // Other signed students modified on 2026/9/30, which sorts above later days as text
+            AddStudent("签约测试丁");
+            Ui.Sql("update student_base set qianyue='已签约' where name='签约测试丁'");
+            Ui.Sql("update student_base set last_modify_time='2026/9/30 10:00:00',wazg=null where qianyue='已签约'");
             AddStudent("签约测试甲");
+            Ui.Sql("update student_base set shouke='英语' where name='签约测试甲'");
             AddStudent("签约测试乙");
             AddStudent("签约测试丙");
+            string supervisor = Ui.Sql("select set_zhi from sys_set where set_name='英语文案主管'").Rows[0][0].ToString();
+            Ui.Sql("update sys_set set set_zhi='签约测试主管' where set_name='英语文案主管'");
             main m = StartTests.Login("管理员", "admin123");
             var grid = Ui.Find<DataGridView>(m, "dataGridView_noqianyue");
             grid.CurrentCell = Row(grid, "签约测试甲").Cells[0];
@@ -73,8 +80,10 @@ namespace Tests
                 Ui.Click(f, "button1");
             });
             Ui.Click(m, "button5");
+            Ui.Sql("update sys_set set set_zhi='" + supervisor + "' where set_name='英语文案主管'");
             Assert.Equal("已签约", Col("qianyue", "签约测试甲"));
             Assert.Equal("管理员", Col("jnqianyueteacher", "签约测试甲"));
+            Assert.Equal(new object[] { "签约测试甲" }, Ui.Sql("select name from student_base where wazg='签约测试主管'").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
             Assert.Equal(1, Ui.Find<TabControl>(m, "tabControl2").SelectedIndex);
             Assert.Equal(0, Ui.Find<ComboBox>(m, "comboBox1").SelectedIndex);
             Assert.Contains("签约测试甲", Ui.Find<DataGridView>(m, "dataGridView_qianyue").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));

@@ -51,6 +51,19 @@ namespace Tests
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(col, -1, 0, 0, new MouseEventArgs(b, 1, 0, 0, 0)) });
         }
 
+        /// <summary>Right-clicks the grid's first row, then runs 自定义排序 with the paixu dialog filled by "fill".</summary>
+        static void CustomSort(main m, DataGridView grid, System.Action<Form> fill)
+        {
+            typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+            Assert.Same(grid, main.datagridview_click);
+            Ui.Dialogs.Enqueue(f => { fill(f); Ui.Click(f, "button1"); });
+            var menu = (ContextMenuStrip)typeof(main).GetField("contextMenuStrip_px", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "自定义排序")) });
+            Ui.Pump();
+        }
+
         [Fact]
         public void Each_category_tab_lists_the_students_of_its_service()
         {
@@ -227,23 +240,66 @@ namespace Tests
             var grid = Ui.Find<DataGridView>(m, "dataGridView_qianyue");
             System.Func<string, int> at = n => Names(m, 1).IndexOf(n);
             Assert.True(at("列表测试排序C") < at("列表测试排序B") && at("列表测试排序B") < at("列表测试排序A"));
-            typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, at("列表测试排序A"), 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
-            Assert.Same(grid, main.datagridview_click);
-            Ui.Dialogs.Enqueue(f =>
+            CustomSort(m, grid, f =>
             {
                 Ui.Find<ComboBox>(f, "comboBox_px1").SelectedIndex = 1;
                 Ui.Find<ComboBox>(f, "comboBox_ty1").SelectedIndex = 1;
                 Ui.Find<ComboBox>(f, "comboBox_px2").SelectedIndex = 0;
-                Ui.Click(f, "button1");
             });
-            var menu = (ContextMenuStrip)typeof(main).GetField("contextMenuStrip_px", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "自定义排序")) });
-            Ui.Pump();
             Assert.Equal("出国时间 desc,姓名 asc", ((System.Data.DataTable)grid.DataSource).DefaultView.Sort);
             Assert.True(at("列表测试排序A") < at("列表测试排序B") && at("列表测试排序B") < at("列表测试排序C"));
             Assert.Equal(-1, main.paixu_lie1);
+            m.Dispose();
+        }
+
+        [Fact]
+        public void Custom_sort_on_the_unsigned_list_takes_the_named_column_and_a_level_two_alone()
+        {
+            main m = StartTests.Login("管理员", "admin123");
+            var grid = Ui.Find<DataGridView>(m, "dataGridView_noqianyue");
+            CustomSort(m, grid, f =>
+            {
+                Ui.Find<ComboBox>(f, "comboBox_px1").SelectedIndex = 9;//9录入日期
+                Ui.Find<ComboBox>(f, "comboBox_ty1").SelectedIndex = 1;
+            });
+            Assert.Equal("录入日期 desc", ((System.Data.DataTable)grid.DataSource).DefaultView.Sort);
+            CustomSort(m, grid, f => Ui.Find<ComboBox>(f, "comboBox_px2").SelectedIndex = 0);
+            Assert.Equal("姓名 asc", ((System.Data.DataTable)grid.DataSource).DefaultView.Sort);
+            m.Dispose();
+        }
+
+        [Fact]
+        public void Unsigned_list_colours_the_name_by_service_and_school_type()
+        {
+            Add("列表测试全程公立", "last_modify_time='2099/1/2 10:00:00'");
+            Add("列表测试单项文书", "school_type='单项文书',last_modify_time='2099/1/2 10:00:00'");
+            main m = StartTests.Login("管理员", "admin123");
+            var grid = Ui.Find<DataGridView>(m, "dataGridView_noqianyue");
+            grid.Refresh();
+            Ui.Pump();
+            var rows = grid.Rows.Cast<DataGridViewRow>();
+            Assert.Equal(Color.FromArgb(243, 80, 126), rows.Single(r => r.Cells[0].Value.ToString() == "列表测试全程公立").Cells[0].Style.BackColor);
+            Assert.Equal(Color.FromArgb(101, 209, 205), rows.Single(r => r.Cells[0].Value.ToString() == "列表测试单项文书").Cells[0].Style.BackColor);
+            m.Dispose();
+        }
+
+        [Fact]
+        public void Without_teacher_filter_of_a_supervisor_lists_students_with_no_teacher()
+        {
+            foreach (string t in new[] { "ZXZG", "WAZG" })
+            {
+                Ui.Sql("delete from teacher where name='列表测试" + t + "'");
+                Ui.Sql("insert into teacher(name,type,type2,xx_num,sp_num,mq_num,ws_num,zf_num,password) values('列表测试" + t + "','" + t + "','',0,0,0,0,0,'pw')");
+            }
+            Add("列表测试无咨询", "zxzg='列表测试ZXZG'");
+            Add("列表测试无文案", "qianyue='已签约',wazg='列表测试WAZG'");
+            main m = StartTests.Login("列表测试ZXZG", "pw");
+            Ui.Find<RadioButton>(m, "radioButton2").Checked = true;
+            Shows(m, 0, new[] { "列表测试无咨询" });
+            m.Dispose();
+            m = StartTests.Login("列表测试WAZG", "pw");
+            Ui.Find<RadioButton>(m, "radioButton2").Checked = true;
+            Shows(m, 1, new[] { "列表测试无文案" });
             m.Dispose();
         }
     }

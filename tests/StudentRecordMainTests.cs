@@ -12,7 +12,7 @@ namespace Tests
 {
     public class StudentRecordMainTests
     {
-        static readonly string[] tables = { "student_huifang", "student_WAhuifang", "student_jingwai", "student_account", "student_fee", "student_total_fee", "student_school_add", "student_tixing", "px_fee", "px_huifang" };
+        static readonly string[] tables = { "student_huifang", "student_WAhuifang", "student_jingwai", "student_account", "student_fee", "student_total_fee", "student_school_add", "student_tixing", "px_fee", "px_huifang", "student_wenshu", "student_zhufang" };
 
         static void AddStudent(string name, string cols = "", string vals = "")
         {
@@ -98,6 +98,8 @@ namespace Tests
             Ui.Sql("insert into student_account(name,yt1) values('记录测试乙','EEF')");
             Ui.Sql("insert into student_total_fee(name,liuxue) values('记录测试乙',100)");
             Ui.Sql("insert into student_filedir(student,dir,teacher) values('记录测试乙','合同','管理员')");
+            foreach (string t in new[] { "px_fee", "px_huifang", "student_wenshu", "student_zhufang" })
+                Ui.Sql("insert into " + t + "(name) values('记录测试乙')");
             main m = Open("记录测试乙");
             Ui.Click(m, "button2");
             Assert.True(Ui.Find<TextBox>(m, "textBox15").Visible);
@@ -111,7 +113,7 @@ namespace Tests
             Assert.Equal("修改成功！", Ui.Messages.Last());
             Assert.Equal("记录测试丁", Text(m, "textBox_name"));
             Assert.Equal("jlcsd", Ui.Sql("select pinyin from student_base where name='记录测试丁'").Rows[0][0]);
-            foreach (string t in new[] { "student_base", "student_huifang", "student_account", "student_total_fee" })
+            foreach (string t in new[] { "student_base", "student_huifang", "student_account", "student_total_fee", "px_fee", "px_huifang", "student_wenshu", "student_zhufang" })
                 Assert.Equal(new[] { 0, 1 }, new[] { Count("select name from " + t + " where name='记录测试乙'"), Count("select name from " + t + " where name='记录测试丁'") });
             Assert.Equal(1, Count("select student from student_filedir where student='记录测试丁'"));
             m.Dispose();

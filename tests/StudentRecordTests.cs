@@ -53,14 +53,14 @@ namespace Tests
                 Ui.Find<TextBox>(f, "textBox_name").Text = "测试甲_添加";
                 Ui.Find<TextBox>(f, "textBox_tel").Text = "13800000011";
                 Ui.Find<ComboBox>(f, "comboBox_nian").Text = "2027年";
-                Ui.Find<ComboBox>(f, "comboBox_yue").SelectedItem = "9月";
+                Ui.Find<ComboBox>(f, "comboBox_yue").SelectedItem = "09月";
                 Ui.Find<ComboBox>(f, "comboBox_type").SelectedIndex = 1;
                 Ui.Click(f, "button1");
             });
             Ui.Click(m, "button3");
             Assert.Equal(new[] { "请填写学生姓名！", "添加成功！" }, Ui.Messages);
             var row = Ui.Sql("select pinyin,laiyuan,dianhua,chuguoshijian,kehuleixing,qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue,zxteacher,wateacher,showdate from student_base where name='测试甲_添加'").Rows[0];
-            Assert.Equal(new object[] { "csj_tj", "管理员", "13800000011", "2027年9月", "1紧急", "未签约", "未签约", "未签约", "未签约", "未签约" }, row.ItemArray.Take(10));
+            Assert.Equal(new object[] { "csj_tj", "管理员", "13800000011", "2027年09月", "1紧急", "未签约", "未签约", "未签约", "未签约", "未签约" }, row.ItemArray.Take(10));
             Assert.True(row.IsNull("zxteacher") && row.IsNull("wateacher") && !row.IsNull("showdate"));
             Select(m, "测试甲_添加");
             Assert.Equal("13800000011", Ui.Find<TextBox>(m, "textBox_tel").Text);
@@ -76,7 +76,7 @@ namespace Tests
         [Fact]
         public void Modify_saves_the_fields_and_main_shows_them()
         {
-            AddStudent("测试乙_修改", ",sex,chuguoshijian", ",'女','2027年2月'");
+            AddStudent("测试乙_修改", ",sex,chuguoshijian", ",'女','2028年10月'");
             main m = StartTests.Login("管理员", "admin123");
             Select(m, "测试乙_修改");
             string shown = null;
@@ -85,18 +85,18 @@ namespace Tests
                 shown = Ui.Find<TextBox>(f, "textBox_sex").Text + Ui.Find<ComboBox>(f, "comboBox_nian").Text + Ui.Find<ComboBox>(f, "comboBox_yue").Text;
                 Ui.Find<TextBox>(f, "textBox_tel").Text = "13911112222";
                 Ui.Find<TextBox>(f, "textBox_want4").Text = "里昂二大";
-                Ui.Find<ComboBox>(f, "comboBox_yue").Text = "9月";
+                Ui.Find<ComboBox>(f, "comboBox_yue").Text = "09月";
                 Ui.Click(f, "button1");
             });
             Ui.Click(m, "button4");
-            Assert.Equal("女2027年2月", shown);
+            Assert.Equal("女2028年10月", shown);
             Assert.Equal(new[] { "修改成功！" }, Ui.Messages);
-            Assert.Equal("2027年9月", Col("chuguoshijian", "测试乙_修改"));
+            Assert.Equal("2028年09月", Col("chuguoshijian", "测试乙_修改"));
             Assert.Equal("管理员", Col("lastmodifyer", "测试乙_修改"));
             Assert.Equal("13911112222", Ui.Find<TextBox>(m, "textBox_tel").Text);
             Assert.Equal("里昂二大", Ui.Find<TextBox>(m, "textBox_want4").Text);
             Assert.Equal("女", Ui.Find<TextBox>(m, "textBox_sex").Text);
-            Assert.Equal("9月", Ui.Find<TextBox>(m, "textBox16").Text);
+            Assert.Equal("09月", Ui.Find<TextBox>(m, "textBox16").Text);
             End(m);
         }
 

@@ -1,9 +1,9 @@
-using System.Threading;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1.PublicClass
 {
-    /// <summary>A small busy window on its own thread, so the caller's long work does not block it.</summary>
+    /// <summary>A small busy window, shown on the caller's thread: a window of a second thread painting beside the
+    /// caller's corrupts libgdiplus's memory under Mono.</summary>
     public static class processbar
     {
         static Form bar;
@@ -11,25 +11,17 @@ namespace WindowsFormsApplication1.PublicClass
         public static void bar_begin(string text)
         {
             bar_end();
-            Form f = new Form { Text = text, Width = 300, Height = 80, FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, TopMost = true, ShowInTaskbar = false };
-            f.Controls.Add(new ProgressBar { Style = ProgressBarStyle.Marquee, Dock = DockStyle.Fill });
-            bar = f;
-            Thread t = new Thread(() => Application.Run(f)) { IsBackground = true };
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
+            bar = new Form { Text = text, Width = 300, Height = 80, FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.CenterScreen, TopMost = true, ShowInTaskbar = false };
+            bar.Controls.Add(new ProgressBar { Style = ProgressBarStyle.Marquee, Dock = DockStyle.Fill });
+            bar.Show();
+            bar.Refresh();
         }
 
         public static void bar_end()
         {
             Form f = bar;
             bar = null;
-            if (f == null) return;
-            try
-            {
-                if (f.IsHandleCreated) f.BeginInvoke(new MethodInvoker(f.Close));
-                else f.Shown += delegate { f.Close(); };
-            }
-            catch (System.InvalidOperationException) { }
+            if (f != null) f.Close();
         }
     }
 }
