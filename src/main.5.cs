@@ -108,14 +108,8 @@ namespace WindowsFormsApplication1
                             DataClass.DBoperate.sqloperate(sqltuijian);
                             string sqlmq = "update student_mianqian set name='" + newname + "' where name='" + oldname + "'";
                             DataClass.DBoperate.sqloperate(sqlmq);
-                            string sqlpxfee = "update px_fee set name=@new where name=@old";
-                            DataClass.DBoperate.sqloperate(sqlpxfee, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
-                            string sqlpxhuifang = "update px_huifang set name=@new where name=@old";
-                            DataClass.DBoperate.sqloperate(sqlpxhuifang, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
-                            string sqlwenshu = "update student_wenshu set name=@new where name=@old";
-                            DataClass.DBoperate.sqloperate(sqlwenshu, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
-                            string sqlzhufang = "update student_zhufang set name=@new where name=@old";
-                            DataClass.DBoperate.sqloperate(sqlzhufang, new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
+                            foreach (string biao in new[] { "px_fee", "px_huifang", "student_wenshu", "student_zhufang" })
+                                DataClass.DBoperate.sqloperate("update " + biao + " set name=@new where name=@old", new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
                             MessageBox.Show("修改成功！");
                          
                             // The grid is refreshed with the raw new name, not the escaped one,
