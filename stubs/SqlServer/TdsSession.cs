@@ -1,8 +1,9 @@
 // Stand-in for Microsoft SQL Server for this project: one client connection speaking TDS 7.4 (MS-TDS), as
 // System.Data.SqlClient uses it, each served on its own thread with its own MariaDB connection.
 // Handled: PRELOGIN (no encryption), LOGIN7 (user/password check), SQL batches, RPC sp_executesql with typed
-// parameters, attention, the reset-connection flag. Results: int, bigint, decimal, float, datetime, bit,
-// nvarchar (PLP when long), varbinary; DONE row counts; ERROR tokens carrying MariaDB's message.
+// parameters, attention, the reset-connection flag, transaction requests (begin, commit, rollback). Results: int,
+// bigint, decimal, float, datetime, bit, nvarchar (PLP when long), varbinary; DONE row counts; ERROR tokens carrying
+// MariaDB's message.
 using System.Globalization;
 using System.Net.Sockets;
 using System.Numerics;
@@ -72,6 +73,7 @@ sealed class TdsSession
             case 0x01: { int h = BitConverter.ToInt32(d, 0); Execute(Encoding.Unicode.GetString(d, h, d.Length - h), null, false); break; }
             case 0x03: Rpc(d); break;
             case 0x06: Done(0xFD, 0x20, 0, 0); break;              // attention: DONE with DONE_ATTN
+            case 0x0E: Transaction(d); break;
             default: Error(50000, 16, $"TDS packet type {type} is not supported by this stand-in"); Done(0xFD, 2, 0, 0); break;
         }
         if (ob.Length > 0) Flush(true);
@@ -192,6 +194,26 @@ sealed class TdsSession
         Flush(true);
         packetSize = size;
         return true;
+    }
+
+    // ---------- transaction manager requests: SqlConnection.BeginTransaction, Commit, Rollback ----------
+    long tranId;
+
+    void Transaction(byte[] d)
+    {
+        int p = BitConverter.ToInt32(d, 0), request = d[p] | (d[p + 1] << 8);
+        string sql = request switch { 5 => "start transaction", 7 => "commit", 8 => "rollback", _ => null };
+        if (sql == null)
+        {
+            Error(50000, 16, $"transaction request {request} is not supported by this stand-in");
+            Done(0xFD, 2, 0, 0);
+            return;
+        }
+        new MySqlCommand(sql, my).ExecuteNonQuery();
+        var id = BitConverter.GetBytes(request == 5 ? ++tranId : tranId);   // the transaction descriptor
+        if (request == 5) Env(8, id, Array.Empty<byte>(), true);
+        else Env(request == 7 ? 9 : 10, Array.Empty<byte>(), id, true);
+        Done(0xFD, 0, 0, 0);
     }
 
     // ---------- RPC: sp_executesql ----------
