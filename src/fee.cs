@@ -398,6 +398,7 @@ namespace WindowsFormsApplication1
                 select_result = select_reader.IsDBNull(0) ? "" : select_reader.GetString(0);
                 comboBox_dl.Items.AddRange(new object[] { select_result });
             }
+            select_reader.Close();
 
             // The paid total is refreshed once after loading. Assignments that leave a box's text
             // unchanged do not fire its handler.
@@ -652,6 +653,7 @@ namespace WindowsFormsApplication1
                 select_result = select_reader.IsDBNull(0) ? "" : select_reader.GetString(0);
                 comboBox_daili.Items.AddRange(new object[] { select_result });
             }
+            select_reader.Close();
         }
 
         //美化ComboBox
@@ -665,8 +667,9 @@ namespace WindowsFormsApplication1
             e.DrawFocusRectangle();
             // The text is drawn 3 pixels down, inside the item's bounds, using the owner-draw mode
             // set in the designer.
-            e.Graphics.DrawString(comboBox_dl.Items[e.Index].ToString(),
-            e.Font, new SolidBrush(e.ForeColor), e.Bounds.X, e.Bounds.Y + 3);
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(comboBox_dl.Items[e.Index].ToString(),
+                e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
         }
         private void comboBox_daili_DrawItem(object sender, DrawItemEventArgs e)
         {

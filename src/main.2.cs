@@ -235,6 +235,8 @@ namespace WindowsFormsApplication1
                 }
             }
             t.Elapsed += new System.Timers.ElapsedEventHandler(Timer_TimesUp);
+            // The tick runs on this window's thread, where its dialogs and the counters belong.
+            t.SynchronizingObject = this;
             t.AutoReset = true;
             t.Enabled = true;
             t.Start();
@@ -242,6 +244,8 @@ namespace WindowsFormsApplication1
 
         public void Timer_TimesUp(object sender, System.Timers.ElapsedEventArgs e)
         {
+            // No new tick while this one's questions and views are open; the count starts again after them.
+            t.Stop();
             string sqlstr = "select xx_num,sp_num,mq_num,ws_num,zf_num from teacher where name='" + sql_str(teachername) + "'";
             DataSet ds = DBoperate.getdataset(sqlstr);
             ds.Dispose();
@@ -256,7 +260,7 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
-            if (Convert.ToInt32(ds.Tables[0].Rows[0][1].ToString()) > 0)
+            if (Convert.ToInt32(ds.Tables[0].Rows[0][1].ToString()) > sp_num)
             {
                 sp_num = Convert.ToInt32(ds.Tables[0].Rows[0][1].ToString());
                 DialogResult dr = MessageBox.Show("您有新的审批，是否立即查看？", "提示", MessageBoxButtons.OKCancel);
@@ -267,7 +271,7 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
-            if (Convert.ToInt32(ds.Tables[0].Rows[0][2].ToString()) > 0)
+            if (Convert.ToInt32(ds.Tables[0].Rows[0][2].ToString()) > mq_num)
             {
                 mq_num = Convert.ToInt32(ds.Tables[0].Rows[0][2].ToString());
                 DialogResult dr = MessageBox.Show("您有新的面签培训申请，是否立即查看？", "提示", MessageBoxButtons.OKCancel);
@@ -280,7 +284,7 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
-            if (Convert.ToInt32(ds.Tables[0].Rows[0][3].ToString()) > 0)
+            if (Convert.ToInt32(ds.Tables[0].Rows[0][3].ToString()) > ws_num)
             {
                 ws_num = Convert.ToInt32(ds.Tables[0].Rows[0][3].ToString());
                 DialogResult dr = MessageBox.Show("您有新的文书拟制请审批信息，是否立即查看？", "提示", MessageBoxButtons.OKCancel);
@@ -291,7 +295,7 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
-            if (Convert.ToInt32(ds.Tables[0].Rows[0][4].ToString()) > 0)
+            if (Convert.ToInt32(ds.Tables[0].Rows[0][4].ToString()) > zf_num)
             {
                 zf_num = Convert.ToInt32(ds.Tables[0].Rows[0][4].ToString());
                 DialogResult dr = MessageBox.Show("您有新的住房证明申请信息，是否立即查看？", "提示", MessageBoxButtons.OKCancel);
@@ -302,6 +306,7 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
+            t.Start();
         }
 
         /// <summary>

@@ -256,8 +256,9 @@ namespace WindowsFormsApplication1
         }
         private void button7_Click(object sender, EventArgs e) //回访保存
         {
-            // An empty box blocks the save, and focus is returned there for input.
-            if (richTextBox1.Text == String.Empty)
+            // An empty box, or one still holding the prompt left after a save, blocks the save, and
+            // focus is returned there for input.
+            if (richTextBox1.Text == String.Empty || richTextBox1.Text == "继续添加")
             {
                 MessageBox.Show("请填写回访记录！");
                 richTextBox1.Focus();
@@ -273,8 +274,8 @@ namespace WindowsFormsApplication1
                 // follow-up.
                 sqlstr = "update student_base set last_modify_time='" + DateTime.Now + "' where name='" + sql_escape(stu_name) + "'";
                 DBoperate.sqloperate(sqlstr);
-                // The box is left holding prompt text rather than being emptied. That text is not
-                // empty, so the empty check above will not stop a save of it.
+                // The box is left holding prompt text rather than being emptied; the check above
+                // refuses to save that text.
                 richTextBox1.Text = "继续添加";
                 MessageBox.Show("添加成功！");
                 

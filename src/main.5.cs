@@ -69,9 +69,11 @@ namespace WindowsFormsApplication1
                     }
                     else
                     {
-                        // Each table is updated in a separate call with no surrounding
-                        // transaction; an exception partway through leaves the tables before it
-                        // renamed and the rest still under the old name.
+                        // Every table is renamed in one transaction, so an exception partway through
+                        // leaves them all under the old name.
+                        SqlConnection conn = new SqlConnection(DataClass.DBoperate.connstr);
+                        conn.Open();
+                        SqlTransaction tran = conn.BeginTransaction();
                         try
                         {
                             string pinyin = string.Empty;
@@ -79,37 +81,38 @@ namespace WindowsFormsApplication1
                             // student_base is the only table that gets the pinyin, editor and
                             // modify time; the others change only the name column.
                             string sql = "update student_base set name='" + newname + "',lastmodifyer='" + sql_escape(teachername) + "',last_modify_time='" + DateTime.Now + "',pinyin='" + sql_escape(pinyin) + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sql);
+                            DataClass.DBoperate.sqloperate(tran, sql);
                             string sqlfee = "update student_fee set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlfee);
+                            DataClass.DBoperate.sqloperate(tran, sqlfee);
                             string sqlhuifang = "update student_huifang set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlhuifang);
+                            DataClass.DBoperate.sqloperate(tran, sqlhuifang);
                             string sqlwahuifang = "update student_WAhuifang set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlwahuifang);
+                            DataClass.DBoperate.sqloperate(tran, sqlwahuifang);
                             string sqljingwai = "update student_jingwai set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqljingwai);
+                            DataClass.DBoperate.sqloperate(tran, sqljingwai);
                             string sqlqianzheng = "update student_qianzheng set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlqianzheng);
+                            DataClass.DBoperate.sqloperate(tran, sqlqianzheng);
                             string sqlhetong = "update student_hetong set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlhetong);
+                            DataClass.DBoperate.sqloperate(tran, sqlhetong);
                             string sqlaccount = "update student_account set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlaccount);
+                            DataClass.DBoperate.sqloperate(tran, sqlaccount);
                             string sqltixing = "update student_tixing set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqltixing);
+                            DataClass.DBoperate.sqloperate(tran, sqltixing);
                             string sqltotal = "update student_total_fee set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqltotal);
+                            DataClass.DBoperate.sqloperate(tran, sqltotal);
                             string sqladd = "update student_school_add set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqladd);
+                            DataClass.DBoperate.sqloperate(tran, sqladd);
                             // This table keys students by its student column rather than name, so
                             // it needs its own statement.
                             string sqlfile = "update student_filedir set student='" + newname + "' where student='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlfile);
+                            DataClass.DBoperate.sqloperate(tran, sqlfile);
                             string sqltuijian = "update student_tuijian set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqltuijian);
+                            DataClass.DBoperate.sqloperate(tran, sqltuijian);
                             string sqlmq = "update student_mianqian set name='" + newname + "' where name='" + oldname + "'";
-                            DataClass.DBoperate.sqloperate(sqlmq);
+                            DataClass.DBoperate.sqloperate(tran, sqlmq);
                             foreach (string biao in new[] { "px_fee", "px_huifang", "student_wenshu", "student_zhufang" })
-                                DataClass.DBoperate.sqloperate("update " + biao + " set name=@new where name=@old", new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
+                                DataClass.DBoperate.sqloperate(tran, "update " + biao + " set name=@new where name=@old", new SqlParameter("@new", textBox15.Text.Trim()), new SqlParameter("@old", stu_name));
+                            tran.Commit();
                             MessageBox.Show("修改成功！");
                          
                             // The grid is refreshed with the raw new name, not the escaped one,
@@ -121,6 +124,9 @@ namespace WindowsFormsApplication1
                         {
                             MessageBox.Show(ex.Message);
                         }
+                        // What was not committed is rolled back here.
+                        tran.Dispose();
+                        conn.Dispose();
                         // These lines run after either success or failure, so the edit box always
                         // closes once a rename is attempted.
                         textBox15.Visible = false;
@@ -627,6 +633,9 @@ namespace WindowsFormsApplication1
                             DataClass.DBoperate.sqloperate(s.ToString());
                             s = "delete from student_mianqian where name='" + str + "'";
                             DataClass.DBoperate.sqloperate(s.ToString());
+                            // The other tables the rename carries, so a later student of the same name starts empty.
+                            foreach (string biao in new[] { "student_fee", "student_jingwai", "student_qianzheng", "student_account", "student_tixing", "student_total_fee", "student_school_add", "student_tuijian", "px_fee", "px_huifang", "student_wenshu", "student_zhufang" })
+                                DataClass.DBoperate.sqloperate("delete from " + biao + " where name=@name", new SqlParameter("@name", this.selectedContents[i]));
                         }
                         catch (Exception ex)
                         {

@@ -413,6 +413,7 @@ namespace WindowsFormsApplication1
 															  str_1});
                     
                 }
+                dr.Dispose();
             }
            
         }

@@ -136,6 +136,7 @@ namespace WindowsFormsApplication1
                 comboBox_tea.Items.AddRange(new object[] {
                         str});
             }
+            reader.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -326,7 +327,8 @@ namespace WindowsFormsApplication1
             if (e.Index < 0) { return; }
             e.DrawBackground();
             e.DrawFocusRectangle();
-            e.Graphics.DrawString(this.comboBox_time.Items[e.Index].ToString(), e.Font, new SolidBrush(e.ForeColor), e.Bounds.X, e.Bounds.Y + 3);
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(this.comboBox_time.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
         }
 
         private void comboBox_teatype_DrawItem(object sender, DrawItemEventArgs e)
@@ -334,7 +336,8 @@ namespace WindowsFormsApplication1
             if (e.Index < 0) { return; }
             e.DrawBackground();
             e.DrawFocusRectangle();
-            e.Graphics.DrawString(this.comboBox_teatype.Items[e.Index].ToString(), e.Font, new SolidBrush(e.ForeColor), e.Bounds.X, e.Bounds.Y + 3);
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(this.comboBox_teatype.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
         }
 
         private void comboBox_tea_DrawItem(object sender, DrawItemEventArgs e)
@@ -342,7 +345,8 @@ namespace WindowsFormsApplication1
             if (e.Index < 0) { return; }
             e.DrawBackground();
             e.DrawFocusRectangle();
-            e.Graphics.DrawString(this.comboBox_tea.Items[e.Index].ToString(), e.Font, new SolidBrush(e.ForeColor), e.Bounds.X, e.Bounds.Y + 3);
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(this.comboBox_tea.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
         }
 
         private void comboBox_online_DrawItem(object sender, DrawItemEventArgs e)
@@ -350,7 +354,8 @@ namespace WindowsFormsApplication1
             if (e.Index < 0) { return; }
             e.DrawBackground();
             e.DrawFocusRectangle();
-            e.Graphics.DrawString(this.comboBox_online.Items[e.Index].ToString(), e.Font, new SolidBrush(e.ForeColor), e.Bounds.X, e.Bounds.Y + 3);
+            using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                e.Graphics.DrawString(this.comboBox_online.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
         }
 
         #region 释放资源

@@ -18,7 +18,7 @@ namespace WindowsFormsApplication1
         private void mianqian_view_Load(object sender, EventArgs e)
         {
             load_list();
-            // 打开即视为已读（可能由计时器线程打开，只改 main 的静态字段，不碰其控件）
+            // 打开即视为已读：清零本人的未读数及 main 记下的计数
             DBoperate.sqloperate("update teacher set mq_num=0 where name=@t", new SqlParameter("@t", tea_name ?? ""));
             main.mq_num = 0;
         }

@@ -43,9 +43,8 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            // The empty check runs before trimming, so a name of only spaces passes and is written
-            // as an empty string.
-            if (textBox1.Text == "")
+            // A name of only spaces counts as empty, since the name is trimmed before it is written.
+            if (textBox1.Text.Trim() == "")
             {
                 MessageBox.Show("请输入新名字！");
                 textBox1.Focus();
@@ -54,6 +53,11 @@ namespace WindowsFormsApplication1
             else if (comboBox1.Text == "")
             {
                 MessageBox.Show("请选择老师！");
+            }
+            // Every table keys the teacher by name, so a name another teacher has would merge the two.
+            else if (DataClass.DBoperate.getdataset("select name from teacher where name=@new", new SqlParameter("@new", textBox1.Text.Trim())).Tables[0].Rows.Count > 0)
+            {
+                MessageBox.Show("该老师已存在！");
             }
             else
             {
@@ -160,9 +164,9 @@ namespace WindowsFormsApplication1
                 // appended; matching on the bare name would update no rows there. For example, old
                 // "Li" and new "Wang" turn "Li:" into "Wang:".
                 s2 = textBox1.Text.Trim().Replace("'", "''")  + ":";
-                // The old name is trimmed here but not in s3, so the colon-suffixed tables may
-                // match a trimmed name while the plain tables match the name exactly as listed.
-                s4 = comboBox1.Text.Trim().Replace("'", "''")  + ":";
+                // The old name is taken as listed, as in s3, since the follow-up logs store the
+                // login name as it is followed by the colon.
+                s4 = comboBox1.Text.Replace("'", "''")  + ":";
 
                 sqlstr = "update student_huifang set teacher='" + s2 + "' where teacher='" + s4 + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);

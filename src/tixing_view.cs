@@ -190,6 +190,7 @@ namespace WindowsFormsApplication1
                 tixing.tea1_name = tea_name;
                 tixing.tea2_name =dataGridView_tx.CurrentRow.Cells[3].Value.ToString() ;
                 tx.ShowDialog();
+                tx.Dispose();
             }
         }
     }

@@ -195,17 +195,23 @@ namespace Tests
             Ui.Sql("update student_base set wateacher2='测试戊_admin',wazg2='测试戊_admin' where name='测试生戊_admin'");
             Ui.Sql("delete from gl_sp where sq_no='测试戊_admin'");
             Ui.Sql("insert into gl_sp(sq_no,sp_dqspr,sp_zhuangtai) values('测试戊_admin','测试戊_admin','未完成')");
+            Teacher("测试己_admin", "WA", "p6");
             var f = new tea_name_change();
             f.Show();
             Select(Ui.Find<ComboBox>(f, "comboBox1"), "测试戊_admin");
-            Ui.Find<TextBox>(f, "textBox1").Text = "测试戊新_admin";
-            Ui.Click(f, "button1");
-            Assert.Equal(new[] { "更改完毕！" }, Ui.Messages);
+            foreach (string name in new[] { "   ", "测试己_admin", "测试戊新_admin" })
+            {
+                Ui.Find<TextBox>(f, "textBox1").Text = name;
+                Ui.Click(f, "button1");
+            }
+            Assert.Equal(new[] { "请输入新名字！", "该老师已存在！", "更改完毕！" }, Ui.Messages);
+            Assert.Equal(1, Ui.Sql("select name from teacher where name='测试己_admin'").Rows.Count);
             Assert.Equal(1, Ui.Sql("select name from teacher where name='测试戊新_admin'").Rows.Count);
             Assert.Equal(0, Ui.Sql("select openid from wx_login where openid='o测试戊_admin'").Rows.Count);
             Assert.Equal(new object[] { "测试戊新_admin", "测试戊新_admin" }, Ui.Sql("select wateacher2,wazg2 from student_base where name='测试生戊_admin'").Rows[0].ItemArray);
             Assert.Equal("测试戊新_admin", Ui.Sql("select sp_dqspr from gl_sp where sq_no='测试戊_admin'").Rows[0][0]);
             Teacher("测试戊新_admin", null, null);
+            Teacher("测试己_admin", null, null);
         }
 
         [Fact]

@@ -186,13 +186,15 @@ namespace Tests
             Ui.Reset();
             AddStudent("h6缴费甲", null);
             Ui.Sql("delete from student_total_fee where name='h6缴费甲'");
+            Ui.Sql("delete from student_daili where daili_father='h6缴费渠道'");
+            Ui.Sql("insert into student_daili(daili_father,daili_name) values('h6缴费渠道','h6缴费代理')");
             fee f = OpenFee();
             Save(f, "30000", "abc", "0", "0");
             Assert.Equal(new[] { "输入的金额不是数字！" }, Ui.Messages);
             Save(f, "30000", "5000", "10000", "0");
             f.Dispose();
 
-            f = OpenFee();
+            Assert.False(Ui.LeavesConnection(() => f = OpenFee()));
             Assert.Equal("5000", Ui.Find<TextBox>(f, "dingjin").Text);
             Save(f, "32000", "6000", "10000", "16000");
             f.Dispose();
@@ -201,7 +203,10 @@ namespace Tests
             f = OpenFee();
             Assert.Equal(new[] { "32000", "6000", "10000", "16000", "32000" }, new[] { "liuxue", "dingjin", "qianyue_1", "qianyue_2", "textBox_subfee" }.Select(n => Ui.Find<TextBox>(f, n).Text));
             Assert.True(System.Convert.ToDateTime(Ui.Sql("select qianyue2_time from student_total_fee where name='h6缴费甲'").Rows[0][0]) > System.DateTime.Now.AddMinutes(-5));
+            Assert.False(Ui.LeavesConnection(() => Ui.Find<ComboBox>(f, "comboBox_dl").SelectedItem = "h6缴费渠道"));
+            Assert.Equal(new object[] { "h6缴费代理" }, Ui.Find<ComboBox>(f, "comboBox_daili").Items.Cast<object>());
             f.Dispose();
+            Ui.Sql("delete from student_daili where daili_father='h6缴费渠道'");
         }
 
         [Fact]

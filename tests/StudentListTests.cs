@@ -161,7 +161,7 @@ namespace Tests
             var father = Ui.Find<ComboBox>(m, "comboBox_dlfather");
             var agent = Ui.Find<ComboBox>(m, "comboBox_dl");
             Assert.Equal("显示全部", father.Items[0]);
-            father.SelectedItem = "列表测试总代";
+            Assert.False(Ui.LeavesConnection(() => father.SelectedItem = "列表测试总代"));
             Assert.Equal(new[] { "列表测试代A", "列表测试代B" }, agent.Items.Cast<string>().OrderBy(s => s).ToArray());
             agent.SelectedItem = "列表测试代A";
             Assert.Equal("列表测试代A", main.str_daili);

@@ -108,6 +108,23 @@ namespace Tests
             Assert.Equal(new[] { "已有同学和此人姓名相同，请换个名字！" }, Ui.Messages);
             Assert.Equal(1, Count("select name from student_base where name='记录测试乙'"));
 
+            // A table that refuses the rename partway leaves every table under the old name.
+            Ui.Sql("drop trigger if exists jl_refuse_rename");
+            Ui.Sql("create trigger jl_refuse_rename before update on student_zhufang for each row signal sqlstate '45000' set message_text='rename refused'");
+            try
+            {
+                Ui.Find<TextBox>(m, "textBox15").Text = "记录测试丁";
+                Ui.Click(m, "button2");
+            }
+            finally
+            {
+                Ui.Sql("drop trigger jl_refuse_rename");
+            }
+            Assert.StartsWith("rename refused", Ui.Messages.Last());
+            foreach (string t in new[] { "student_base", "student_huifang", "px_huifang" })
+                Assert.Equal(0, Count("select name from " + t + " where name='记录测试丁'"));
+
+            Ui.Click(m, "button2");
             Ui.Find<TextBox>(m, "textBox15").Text = "记录测试丁";
             Ui.Click(m, "button2");
             Assert.Equal("修改成功！", Ui.Messages.Last());
@@ -272,6 +289,31 @@ namespace Tests
             Assert.Equal(0, Convert.ToInt32(Ui.Sql("select xx_num from teacher where name='记录测试师'").Rows[0][0]));
             Ui.Sql("update teacher set sp_num=0,mq_num=0,ws_num=0,zf_num=0 where name='记录测试师'");
             m.Dispose();
+        }
+
+        [Fact]
+        public void Reminder_timer_asks_on_the_window_thread_once_for_each_new_count()
+        {
+            Ui.Sql("delete from teacher where name='记录测试师计时'");
+            Ui.Sql("insert into teacher(name,type,type2,xx_num,sp_num,mq_num,ws_num,zf_num,password) values('记录测试师计时','admin','',0,0,0,0,0,'js123')");
+            main.xx_num = main.sp_num = main.mq_num = main.ws_num = main.zf_num = 0;
+            main m = StartTests.Login("记录测试师计时", "js123");
+            Ui.Answer = DialogResult.Cancel;
+            ((System.Timers.Timer)typeof(main).GetField("t", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m)).Interval = 800;
+            Ui.Sql("update teacher set xx_num=1,zf_num=2 where name='记录测试师计时'");
+            // While the window's thread is busy the tick waits for it, and touches no counter.
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal(new[] { 0, 0 }, new[] { main.xx_num, main.zf_num });
+            var until = DateTime.Now.AddSeconds(3);
+            while (DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal(new[] { "您有新的提醒消息，是否立即查看？", "您有新的住房证明申请信息，是否立即查看？" }, Ui.Messages);
+            Assert.Equal(new[] { 1, 2 }, new[] { main.xx_num, main.zf_num });
+            m.Dispose();
+            main.xx_num = main.zf_num = 0;
         }
 
         [Fact]

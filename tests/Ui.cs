@@ -80,6 +80,22 @@ namespace Tests
             return DBoperate.getdataset(sql).Tables[0];
         }
 
+        /// <summary>Connections to the database server once the idle pooled ones are closed: a reader left open keeps one.</summary>
+        static int Connections()
+        {
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            return System.Net.NetworkInformation.IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                .Count(c => c.RemoteEndPoint.Port == 1433 && c.State == System.Net.NetworkInformation.TcpState.Established);
+        }
+
+        /// <summary>Whether the action leaves a connection open, as a reader it never closes does.</summary>
+        public static bool LeavesConnection(Action act)
+        {
+            int before = Connections();
+            act();
+            return Connections() > before;
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++) Application.DoEvents();

@@ -5,8 +5,8 @@ using System.Data.SqlClient;
 namespace WindowsFormsApplication1.DataClass
 {
     /// <summary>
-    /// Database access for the whole program. Each call opens its own connection: readers are nested,
-    /// some are never closed, and the reminder timer calls in from another thread.
+    /// Database access for the whole program. Each call opens its own connection, since readers are
+    /// nested; a statement given a transaction runs on that transaction's connection.
     /// </summary>
     public static class DBoperate
     {
@@ -50,6 +50,15 @@ namespace WindowsFormsApplication1.DataClass
             using (SqlCommand cmd = command(sql, pars))
             using (cmd.Connection)
                 return cmd.ExecuteNonQuery();
+        }
+
+        public static int sqloperate(SqlTransaction tran, string sql, params SqlParameter[] pars)
+        {
+            using (SqlCommand cmd = new SqlCommand(sql, tran.Connection, tran))
+            {
+                cmd.Parameters.AddRange(pars);
+                return cmd.ExecuteNonQuery();
+            }
         }
     }
 }

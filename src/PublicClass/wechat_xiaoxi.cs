@@ -16,6 +16,11 @@ namespace WindowsFormsApplication1.PublicClass
             // O'Neil becomes O''Neil; null passes through unchanged.
             return value == null ? value : value.Replace("'", "''");
         }
+        //JSON字符串转义，引号、反斜杠不破坏消息体
+        private static string json_str(string value)
+        {
+            return System.Web.HttpUtility.JavaScriptStringEncode(value);
+        }
         //输入老师名查询老师电话，并通过手机号查询老师openid
         public static string get_teacher_openid(string tea_name)
         {
@@ -71,9 +76,9 @@ namespace WindowsFormsApplication1.PublicClass
         //---学员分配信息模板-----//
         public static string fenpei_xiaoxi( string openid, string template_id, string url, string first, string key1, string key2,  string end)
         {
-            // Values are joined in without JSON escaping, so a double quote or backslash in any
-            // argument changes the request body.
-            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + first + "\"},\"keyword1\": { \"value\": \"" + key1 + "\"},\"keyword2\": { \"value\": \"" + key2 + "\"},\"remark\": {\"value\": \"" + end + "\" }}}";//固定消息格式
+            // The texts are escaped as JSON strings, so a double quote or backslash in a name stays
+            // part of its value.
+            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + json_str(first) + "\"},\"keyword1\": { \"value\": \"" + json_str(key1) + "\"},\"keyword2\": { \"value\": \"" + json_str(key2) + "\"},\"remark\": {\"value\": \"" + json_str(end) + "\" }}}";//固定消息格式
             // A token is fetched on every send.
             string s4 = json.get_token();//通过json获取token
             WebClient client = new WebClient { Encoding = Encoding.UTF8 };
@@ -83,7 +88,7 @@ namespace WindowsFormsApplication1.PublicClass
         //------排课提醒模板------//
         public static string paike_xiaoxi(string openid, string template_id, string url, string first, string key1, string key2, string key3, string end)
         {
-            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + first + "\"},\"keyword1\": { \"value\": \"" + key1 + "\"},\"keyword2\": { \"value\": \"" + key2 + "\"},\"keyword3\": { \"value\": \"" + key3 + "\"},\"remark\": {\"value\": \"" + end + "\" }}}";
+            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + json_str(first) + "\"},\"keyword1\": { \"value\": \"" + json_str(key1) + "\"},\"keyword2\": { \"value\": \"" + json_str(key2) + "\"},\"keyword3\": { \"value\": \"" + json_str(key3) + "\"},\"remark\": {\"value\": \"" + json_str(end) + "\" }}}";
             string s4 = json.get_token();
             WebClient client = new WebClient { Encoding = Encoding.UTF8 };
             string a = client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + s4, s3);
