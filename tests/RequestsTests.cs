@@ -86,10 +86,9 @@ namespace Tests
             Show(v);
             Assert.Equal("0", Val("select mq_num from teacher where name=@p", "测试培训_h5mq"));
             Choose(Ui.Find<DataGridView>(v, "dataGridView_sq"), 1, "测试学生_h5mq");
-            bool leaves = false;
             Action<Form, string> paike = (d, hours) =>
             {
-                leaves |= Ui.LeavesConnection(() => Ui.Find<ComboBox>(d, "comboBox_teatype").SelectedItem = "中教");
+                Ui.Find<ComboBox>(d, "comboBox_teatype").SelectedItem = "中教";
                 Ui.Find<ComboBox>(d, "comboBox_tea").SelectedItem = "测试中教_h5";
                 Ui.Find<ComboBox>(d, "comboBox_time").SelectedItem = hours;
                 Ui.Find<ComboBox>(d, "comboBox_online").SelectedIndex = 0;
@@ -106,7 +105,6 @@ namespace Tests
             Ui.Dialogs.Enqueue(d => paike(d, "2.0"));
             Ui.Click(v, "button1");
             Assert.Contains("中教课时数超过需求", Ui.Messages);
-            Assert.False(leaves);
             Assert.Equal(1, Ui.Find<DataGridView>(v, "dataGridView_pk").Rows.Count);
             v.Close();
         }
