@@ -101,7 +101,7 @@ namespace WindowsFormsApplication1
         }
 
         //单引号转义，用于拼接SQL
-        private static string sql_escape(string value)
+        private static string sql_str(string value)
         {
             // This doubles single quotes so the text can sit inside a quoted SQL literal. For
             // example, a'b becomes a''b. A null input stays null, and concatenating it adds
@@ -123,7 +123,7 @@ namespace WindowsFormsApplication1
                 fee_textbox_change();
                 if (int_qianyue != 0 || int_jgyj != 0)
                 {
-                    String select_sql = "select * from student_total_fee where name='" + sql_escape(stu_name) + "'";
+                    String select_sql = "select * from student_total_fee where name='" + sql_str(stu_name) + "'";
                     SqlDataReader select_reader = DBoperate.getreader(select_sql);
                     // Read() is called before HasRows is checked. HasRows alone decides whether
                     // the record is updated or inserted, keyed by name.
@@ -139,7 +139,7 @@ namespace WindowsFormsApplication1
                                         + ",zuopin='" + int_zuopin + "'"
                                         + ",jingwai='" + int_jingwai + "'"
                                         + ",dingjin='" + int_dingjin + "',qianyue_1='" + int_qianyue_1 + "',qianyue_2='" + int_qianyue_2 + "',dingjin_time='" + dingjin_time + "',qianyue1_time='" + qianyue1_time + "',qianyue2_time='" + qianyue2_time + "'"
-                                        + ",daili='" + sql_escape(daili.Text.Trim()) + "'"
+                                        + ",daili='" + sql_str(daili.Text.Trim()) + "'"
                                         + ",dailifee='" + int_dailifee + "'"
                                        + ",dailifee_1='" + int_daili_1 + "'"
                                        + ",dailifee_2='" + int_daili_2 + "'"
@@ -196,7 +196,7 @@ namespace WindowsFormsApplication1
                                        + ",diqian_time='" + diqian_time + "'"
                                        + ",dxqt='" + int_dxqt + "'"
                                        + ",dxqt_time='" + dxqt_time + "'"
-                                       + " where name='" + sql_escape(stu_name) + "'";
+                                       + " where name='" + sql_str(stu_name) + "'";
                     }
                     else
                     {
@@ -214,9 +214,9 @@ namespace WindowsFormsApplication1
                                        + "zhusu,zhusu_time,renzheng,renzheng_time,qita1,qita1_time,qita2,qita2_time,"
                                        + "jigou_fy,jigou_time,yuanxiao_fy,yuanxiao_time,jingwai2,jingwai2_time,ztgh,ztgh_time,wenshu,wenshu_time,"
                                        + "sanzheng,sanzheng_time,eef,eef_time,mianqian,mianqian_time,zfzm,zfzm_time,diqian,diqian_time,dxqt,dxqt_time) values('"
-                                       + sql_escape(stu_name) + "','" + int_qianyue
+                                       + sql_str(stu_name) + "','" + int_qianyue
                                        + "','" + int_liuxue + "','" + int_yuyan + "','" + int_zuopin + "','" + int_jingwai + "','" + int_dingjin + "','" + int_qianyue_1 + "','" + int_qianyue_2 + "','"
-                                       + sql_escape(daili.Text.Trim()) + "','" + int_dailifee + "','" + int_daili_1 + "','" + int_daili_2 + "','"
+                                       + sql_str(daili.Text.Trim()) + "','" + int_dailifee + "','" + int_daili_1 + "','" + int_daili_2 + "','"
                                        + DateTime.Now + "','" + DateTime.Now + "','" + dingjin_time + "','"
                                        + qianyue1_time + "','" + qianyue2_time + "','"
                                        + Convert.ToDateTime(textBox1.Text) + "','" + Convert.ToDateTime(textBox2.Text) + "','"
@@ -241,7 +241,7 @@ namespace WindowsFormsApplication1
 
                     // The chosen agent is also copied to the student's base record. fee_Load falls
                     // back to that record when no fee row exists.
-                    String sql3 = "update student_base set laiyuan1='" + sql_escape(daili.Text.Trim()) + "' where name='" + sql_escape(stu_name) + "'";
+                    String sql3 = "update student_base set laiyuan1='" + sql_str(daili.Text.Trim()) + "' where name='" + sql_str(stu_name) + "'";
                     DBoperate.sqloperate(sql3);
 
                     MessageBox.Show("缴费信息记录成功！");
@@ -267,7 +267,7 @@ namespace WindowsFormsApplication1
         //**********************载入时初始化**************************
         private void fee_Load(object sender, EventArgs e)
         {
-            String sql = "select * from student_total_fee where name='" + sql_escape(stu_name) + "'";
+            String sql = "select * from student_total_fee where name='" + sql_str(stu_name) + "'";
             DataSet ds = DBoperate.getdataset(sql);
             ds.Dispose();
 
@@ -371,7 +371,7 @@ namespace WindowsFormsApplication1
                         renzheng_time = qita1_time = qita2_time = jingwai2_time = ztgh_time = wenshu_time = sanzheng_time = eef_time =
                         mianqian_time = zfzm_time = diqian_time = dxqt_time = Convert.ToDateTime("2000/01/01 01:01:01");
                     //获取代理渠道
-                    String dl = "select laiyuan1 from student_base where name='" + sql_escape(stu_name) + "'";
+                    String dl = "select laiyuan1 from student_base where name='" + sql_str(stu_name) + "'";
                     // This branch runs only when the student has no fee row yet. The agent is
                     // prefilled from student_base.laiyuan1 when present, and otherwise the
                     // designer default stays.
@@ -644,7 +644,7 @@ namespace WindowsFormsApplication1
             comboBox_daili.Items.Clear();
             daili.Text = string.Empty;
             //显示下一级选项
-            String select_sql = "select daili_name from student_daili where daili_father='" + sql_escape(comboBox_dl.Text) + "'";
+            String select_sql = "select daili_name from student_daili where daili_father='" + sql_str(comboBox_dl.Text) + "'";
             SqlDataReader select_reader = DBoperate.getreader(select_sql);
             string select_result = string.Empty;
             while (select_reader.Read())

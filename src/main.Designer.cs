@@ -1114,12 +1114,12 @@ namespace WindowsFormsApplication1
             // 
             // textBox_guojia
             // 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeProfilePanels();
+            InitializeDetailTabs();
+            InitializeListsAndMenus();
         }
 
-        void InitializeComponentPart2()
+        void InitializeProfilePanels()
         {
 
 

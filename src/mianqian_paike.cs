@@ -106,7 +106,7 @@ namespace WindowsFormsApplication1
         /// Doubles single quotes so text can sit inside a quoted SQL literal; null passes through
         /// unchanged.
         /// </summary>
-        private static string sql_safe(string value)
+        private static string sql_str(string value)
         {
             return value == null ? value : value.Replace("'", "''");
         }
@@ -126,7 +126,7 @@ namespace WindowsFormsApplication1
         private void comboBox_teatype_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.comboBox_tea.Items.Clear();
-            string sql = "select tea_name from mianqian_teacher where type='" + sql_safe(comboBox_teatype.Text) + "'";
+            string sql = "select tea_name from mianqian_teacher where type='" + sql_str(comboBox_teatype.Text) + "'";
             SqlDataReader reader = DBoperate.getreader(sql);
             string str = string.Empty;
             while (reader.Read())
@@ -179,7 +179,7 @@ namespace WindowsFormsApplication1
                 // from that split, so changing the format or a culture whose markers contain
                 // spaces shifts or drops columns.
                 string[] a = ymd.Split(' ');
-                string sqlnoset = "insert into mianqian_paike(id,time,time_date,time_week,time_apm,time_time,zhongwaijiao,teacher,shichang,online,shuoming) values('" + id + "','" + this.dateTimePicker1.Text + "','" + a[0] + "','" + a[1] + "','" + a[2] + "','" + a[3] + "','" + sql_safe(comboBox_teatype.Text) + "','" + sql_safe(comboBox_tea.Text) + "','" + sql_safe(comboBox_time.Text) + "','" + sql_safe(comboBox_online.Text) + "','" + sql_safe(textBox_shuoming.Text) + "')";
+                string sqlnoset = "insert into mianqian_paike(id,time,time_date,time_week,time_apm,time_time,zhongwaijiao,teacher,shichang,online,shuoming) values('" + id + "','" + this.dateTimePicker1.Text + "','" + a[0] + "','" + a[1] + "','" + a[2] + "','" + a[3] + "','" + sql_str(comboBox_teatype.Text) + "','" + sql_str(comboBox_tea.Text) + "','" + sql_str(comboBox_time.Text) + "','" + sql_str(comboBox_online.Text) + "','" + sql_str(textBox_shuoming.Text) + "')";
                 try
                 {
                     DBoperate.sqloperate(sqlnoset);
@@ -192,7 +192,7 @@ namespace WindowsFormsApplication1
                     DBoperate.sqloperate(a2);
                     // Every WeChat account whose phone matches a student with this name gets a
                     // message; with several matches wx_result and wx_con hold only the last send.
-                    string sql1 = "select wx_login.openid from wx_login inner join student_base on wx_login.phone=student_base.dianhua where student_base.name='" + sql_safe(textBox_name.Text) + "'";
+                    string sql1 = "select wx_login.openid from wx_login inner join student_base on wx_login.phone=student_base.dianhua where student_base.name='" + sql_str(textBox_name.Text) + "'";
                     SqlDataReader reader1 = DBoperate.getreader(sql1);
                     string from = string.Empty;
                     while (reader1.Read())
@@ -220,7 +220,7 @@ namespace WindowsFormsApplication1
                         xiaoxi_back json_back = json.StringToObject<xiaoxi_back>(wx_result);
                         // The msgid from the reply is stored as the record id, tying the log row
                         // to the sent message.
-                        string ckx = "insert into wx_xiaoxi_list(teacher,stu_name,datetime,xiaoxi_neirong,id) values('" + sql_safe(main.teachername) + "','" + sql_safe(textBox_name.Text) + "',(select getdate()),'" + sql_safe(wx_con) + "','" + sql_safe(json_back.msgid) + "')";
+                        string ckx = "insert into wx_xiaoxi_list(teacher,stu_name,datetime,xiaoxi_neirong,id) values('" + sql_str(main.teachername) + "','" + sql_str(textBox_name.Text) + "',(select getdate()),'" + sql_str(wx_con) + "','" + sql_str(json_back.msgid) + "')";
                         DBoperate.sqloperate(ckx.ToString());
                         MessageBox.Show("排课成功！服务号已向学生发送排课通知！");
                     }
@@ -278,7 +278,7 @@ namespace WindowsFormsApplication1
             string body = mailteacher + "您好！<br />" + "您的学生：<br />" + textBox_name.Text + "<br />" + "于" + dateTimePicker1.Text + "安排" + comboBox_teatype.Text + comboBox_tea.Text + "培训课," + comboBox_online.Text + comboBox_time.Text + "小时。" + textBox_shuoming.Text;
             string subject = "面签面试排课通知";
             string toaddress = string.Empty;
-            string sqlmail = "select mail from teacher_mail where teachername='" + sql_safe(mailteacher) + "'";
+            string sqlmail = "select mail from teacher_mail where teachername='" + sql_str(mailteacher) + "'";
             SqlDataReader rd = DBoperate.getreader(sqlmail);
             while (rd.Read())
             {

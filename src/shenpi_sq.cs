@@ -35,7 +35,7 @@ namespace WindowsFormsApplication1
         /// Doubles single quotes so a value cannot end its SQL string literal early. Null stays
         /// null, and concatenating null gives "", so the field becomes ''.
         /// </summary>
-        private static string SqlText(string value)
+        private static string sql_str(string value)
         {
             return value == null ? null : value.Replace("'", "''");
         }
@@ -89,15 +89,15 @@ namespace WindowsFormsApplication1
                             // Each Insert goes at Length - 1, just before the closing ")", so
                             // values come out in call order. They must follow the column list one
                             // for one: 19 columns, the time plus 18 inserts.
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(teachername) + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(comboBox_lx.Text) + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(canshu) + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(textBox_neirong.Text.Trim()) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(teachername) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(comboBox_lx.Text) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(canshu) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(textBox_neirong.Text.Trim()) + "'");
                             insertsp.Insert(insertsp.Length - 1, ",'" + no + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(sp1) + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(sp2) + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(sp3) + "'");
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(sp_num) + "'");//审批级数
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(sp1) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(sp2) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(sp3) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(sp_num) + "'");//审批级数
                             // Three approvers each get a decision field and a note field, so "未审批"
                             // appears six times, then "未完成" is the overall status.
                             insertsp.Insert(insertsp.Length - 1, ",'未审批'");
@@ -109,14 +109,14 @@ namespace WindowsFormsApplication1
                             insertsp.Insert(insertsp.Length - 1, ",'未完成'");
                             // The first approver is stored as the current approver (sp_dqspr), so
                             // the request starts at level one.
-                            insertsp.Insert(insertsp.Length - 1, ",'" + SqlText(sp1) + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(sp1) + "'");
                             int tem1 = 0;
                             // No levels are finished yet, so sp_done_num starts at 0.
                             insertsp.Insert(insertsp.Length - 1, ",'" + tem1 + "'");
                             DBoperate.sqloperate(insertsp.ToString());
                             int ii = 0;
                             string sqltxt1 = string.Empty;
-                            string selecttxt1 = "select sp_num from teacher where name='" + SqlText(sp1) + "'";
+                            string selecttxt1 = "select sp_num from teacher where name='" + sql_str(sp1) + "'";
                             SqlDataReader dr = DBoperate.getreader(selecttxt1);
                             while (dr.Read())
                             {
@@ -124,25 +124,25 @@ namespace WindowsFormsApplication1
                                 // Every teacher row with a matching name gets its own count plus
                                 // one.
                                 ii = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
-                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + SqlText(sp1) + "'";
+                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + sql_str(sp1) + "'";
                                 DBoperate.sqloperate(sqltxt1);
                             }
                             dr.Close();
-                            selecttxt1 = "select sp_num from teacher where name='" + SqlText(sp2) + "'";
+                            selecttxt1 = "select sp_num from teacher where name='" + sql_str(sp2) + "'";
                             dr = DBoperate.getreader(selecttxt1);
                             while (dr.Read())
                             {
                                 ii = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
-                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + SqlText(sp2) + "'";
+                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + sql_str(sp2) + "'";
                                 DBoperate.sqloperate(sqltxt1);
                             }
                             dr.Close();
-                            selecttxt1 = "select sp_num from teacher where name='" + SqlText(sp3) + "'";
+                            selecttxt1 = "select sp_num from teacher where name='" + sql_str(sp3) + "'";
                             dr = DBoperate.getreader(selecttxt1);
                             while (dr.Read())
                             {
                                 ii = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
-                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + SqlText(sp3) + "'";
+                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + sql_str(sp3) + "'";
                                 DBoperate.sqloperate(sqltxt1);
                             }
                             dr.Close();
@@ -217,7 +217,7 @@ namespace WindowsFormsApplication1
 
         private void comboBox_lx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string selecttxt1 = "select spr1,spr2,spr3,sp_num from gl_spr where sp_name='" + SqlText(comboBox_lx.Text) + "'";
+            string selecttxt1 = "select spr1,spr2,spr3,sp_num from gl_spr where sp_name='" + sql_str(comboBox_lx.Text) + "'";
             SqlDataReader dr = DBoperate.getreader(selecttxt1);
             dr.Read();
             // Only the first matching gl_spr row is used. If no row matches, sp1–sp3 and sp_num

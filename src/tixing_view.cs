@@ -20,7 +20,7 @@ namespace WindowsFormsApplication1
         /// This doubles single quotes so the value stays inside a quoted SQL literal. A null value
         /// stays null.
         /// </summary>
-        private static string SqlText(string value)
+        private static string sql_str(string value)
         {
             return value == null ? null : value.Replace("'", "''");
         }
@@ -29,7 +29,7 @@ namespace WindowsFormsApplication1
         {
             // The column order here fixes the cell indices used elsewhere: 0 for state, 2 for the
             // student, 3 for the sender, 4 for content and 5 for id.
-            string sqlstr = "select state as '状态',send_time as '发送时间',name as '学生',send_teacher as '发送人',neirong as '内容',id as '序号' from student_tixing where rev_teacher='" + SqlText(tea_name) + "' order by state,send_time desc";
+            string sqlstr = "select state as '状态',send_time as '发送时间',name as '学生',send_teacher as '发送人',neirong as '内容',id as '序号' from student_tixing where rev_teacher='" + sql_str(tea_name) + "' order by state,send_time desc";
             DataSet ds = DBoperate.getdataset(sqlstr);
             dataGridView_tx.DataSource = ds.Tables[0];
             ds.Dispose();
@@ -46,7 +46,7 @@ namespace WindowsFormsApplication1
 
             // Opening the form counts as reading everything, so the stored unread count and the
             // one held by main are both reset.
-            string sql = "update teacher set xx_num='0' where name='" + SqlText(tea_name) + "'";
+            string sql = "update teacher set xx_num='0' where name='" + sql_str(tea_name) + "'";
             DBoperate.sqloperate(sql);
             main.xx_num = 0;
         }
@@ -97,7 +97,7 @@ namespace WindowsFormsApplication1
             // current data.
             if (tabControl_rev.SelectedTab == tabPage2)
             {
-                string sqlstr = "select state as '状态',send_time as '发送时间',name as '学生',rev_teacher as '接收人',chuli_time as '处理时间',neirong as '内容' from student_tixing where send_teacher='" + SqlText(tea_name) + "' order by state,send_time desc";
+                string sqlstr = "select state as '状态',send_time as '发送时间',name as '学生',rev_teacher as '接收人',chuli_time as '处理时间',neirong as '内容' from student_tixing where send_teacher='" + sql_str(tea_name) + "' order by state,send_time desc";
                 DataSet ds = DBoperate.getdataset(sqlstr);
                 dataGridView_f.DataSource = ds.Tables[0];
                 ds.Dispose();
@@ -165,7 +165,7 @@ namespace WindowsFormsApplication1
             if (txt == "完成此条")
             {
                 // chuli_time is stored as DateTime.Now formatted by the current culture.
-                string sql = "update student_tixing set state='完成',chuli_time='" + DateTime.Now + "' where id='" + SqlText(dataGridView_tx.CurrentRow.Cells[5].Value.ToString()) + "'";
+                string sql = "update student_tixing set state='完成',chuli_time='" + DateTime.Now + "' where id='" + sql_str(dataGridView_tx.CurrentRow.Cells[5].Value.ToString()) + "'";
                 DBoperate.sqloperate(sql);
 
                 // The row is updated in place instead of reloaded, which keeps its position and
@@ -175,7 +175,7 @@ namespace WindowsFormsApplication1
             }
             else if (txt == "挂起此条")
             {
-                string sql = "update student_tixing set state='挂起' where id='" + SqlText(dataGridView_tx.CurrentRow.Cells[5].Value.ToString()) + "'";
+                string sql = "update student_tixing set state='挂起' where id='" + sql_str(dataGridView_tx.CurrentRow.Cells[5].Value.ToString()) + "'";
                 DBoperate.sqloperate(sql);
 
                 dataGridView_tx.CurrentRow.Cells[0].Style.BackColor = Color.FromArgb(228, 232, 181);

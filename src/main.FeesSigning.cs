@@ -17,15 +17,6 @@ namespace WindowsFormsApplication1
     public partial class main : Form
     {
         /// <summary>
-        /// Doubles single quotes so a value can sit inside a '...' SQL literal; null becomes an
-        /// empty string, so a null name matches name='' rather than throwing.
-        /// </summary>
-        private static string sql_text(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Loads fee remarks and the per-item fee amounts and times for the current student into
         /// the fee tab. When no total-fee row exists every field is cleared, so no value from the
         /// previously viewed student remains.
@@ -37,7 +28,7 @@ namespace WindowsFormsApplication1
             if (!tabControl1.TabPages.Contains(tabPage5))
                 tabControl1.TabPages.Add(tabPage5);
             //收费查询
-            string shoufei = "select * from student_fee where name='" + sql_text(stu_name) + "'";
+            string shoufei = "select * from student_fee where name='" + sql_str(stu_name) + "'";
             SqlDataReader sreader = DBoperate.getreader(shoufei);
             // Read() is called before HasRows; on an empty result Read returns false and HasRows
             // is false, so the else branch clears the remark box.
@@ -56,7 +47,7 @@ namespace WindowsFormsApplication1
 
 
             //收费信息查询  
-            string shoufeiinfo = "select * from student_total_fee where name='" + sql_text(stu_name) + "'";
+            string shoufeiinfo = "select * from student_total_fee where name='" + sql_str(stu_name) + "'";
             DataSet ds = DBoperate.getdataset(shoufeiinfo);
             // Disposing the DataSet here does not empty its tables, so reading Rows afterwards
             // still works.
@@ -303,13 +294,13 @@ namespace WindowsFormsApplication1
                     // Setting SelectedIndex may fire the sub-tab change handler before this query
                     // runs.
                     tabControl2.SelectedIndex = 0;
-                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where zxzg='" + sql_text(teachername) + "' and (zxteacher is Null or len(zxteacher)<1)";
+                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where zxzg='" + sql_str(teachername) + "' and (zxteacher is Null or len(zxteacher)<1)";
                     dataGridView1_chaxun(sql1, mysql_px);//zxzg查找语句
                 }
                 if (teachertype == "WAZG")
                 {
                     tabControl2.SelectedIndex = 1;
-                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where wazg='" + sql_text(teachername) + "' and (wateacher is Null or len(wateacher)<1)";
+                    sql1 = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where wazg='" + sql_str(teachername) + "' and (wateacher is Null or len(wateacher)<1)";
                     dataGridView1_chaxun(sql1, mysql_px);//wazg查找语句
                 }
                 if (teachertype == "admin")
@@ -430,7 +421,7 @@ namespace WindowsFormsApplication1
                 {
                     // Writes the supervisor before the email so the notice matches the stored
                     // assignment; the update overwrites any supervisor already set.
-                    string sql = "Update student_base set wazg='"+sql_text(pan)+"' where name='"+sql_text(stu_name)+"'";
+                    string sql = "Update student_base set wazg='"+sql_str(pan)+"' where name='"+sql_str(stu_name)+"'";
                     DBoperate.sqloperate(sql);
                     //发送自动通知邮件
                     mail.mail_to_teacher(pan, stu_name);
@@ -448,7 +439,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void stu_fee_exit_check()//判断该学生是否已存在
         {
-            string sql = "select name from student_fee where name='" + sql_text(stu_name) + "'";
+            string sql = "select name from student_fee where name='" + sql_str(stu_name) + "'";
             SqlDataReader sreader = DBoperate.getreader(sql);
             sreader.Read();
             if (sreader.HasRows)
@@ -458,7 +449,7 @@ namespace WindowsFormsApplication1
             {
                 // The insert runs while the reader is still open; this needs a separate connection
                 // or MARS from DBoperate.
-                StringBuilder strsql = new StringBuilder("insert into student_fee(name) values('" + sql_text(stu_name) + "')");
+                StringBuilder strsql = new StringBuilder("insert into student_fee(name) values('" + sql_str(stu_name) + "')");
                 DBoperate.sqloperate(strsql.ToString());//如果为空，就新添加该学生
             }
             sreader.Close();
@@ -483,8 +474,8 @@ namespace WindowsFormsApplication1
                 else
                 {
                     string sql_fee_shuoming =
-                                "update student_fee set shuoming='" + sql_text(textBox14.Text.ToString().Trim()) +
-                                "' where name='" + sql_text(stu_name) + "'";
+                                "update student_fee set shuoming='" + sql_str(textBox14.Text.ToString().Trim()) +
+                                "' where name='" + sql_str(stu_name) + "'";
                     DBoperate.sqloperate(sql_fee_shuoming);
                     MessageBox.Show("修改成功！");
                 }
@@ -539,7 +530,7 @@ namespace WindowsFormsApplication1
         {
             if (tabControl1.SelectedTab == tabPage1)
             { 
-                string sql_a = "select * from student_base where name='" + sql_text(stu_name) + "'";
+                string sql_a = "select * from student_base where name='" + sql_str(stu_name) + "'";
                 DataSet dataset = DBoperate.getdataset(sql_a);
                 dataset.Dispose();
 
@@ -654,7 +645,7 @@ namespace WindowsFormsApplication1
                     label143.Text = stu_name;
                     string pxfee =
                        "select name as '姓名',chanpin as '缴费项目',jine as '金额',beizhu as '备注说明',jiluren as '记录人',time as '记录时间' from px_fee where name='" +
-                        sql_text(stu_name) + "' order by time desc";
+                        sql_str(stu_name) + "' order by time desc";
                     DataSet dssss = DBoperate.getdataset(pxfee);
                     if (dssss.Tables.Count != 0)
                     {
@@ -670,7 +661,7 @@ namespace WindowsFormsApplication1
 
                     string pxhuifang =
                         "select name as '姓名',teacher as '记录老师',time as '记录时间',huifangneirong as '内容' from px_huifang where name='" +
-                        sql_text(stu_name) + "' order by time desc";
+                        sql_str(stu_name) + "' order by time desc";
                     DataSet ds1 = DBoperate.getdataset(pxhuifang);
                     if (ds1.Tables.Count != 0)
                     {
@@ -699,7 +690,7 @@ namespace WindowsFormsApplication1
                 //登录个人信息
                 label1.Text = teachername.ToString() + ":";
                 label24.Text = stu_name;
-                string sql15 = "select * from student_huifang where name='" + sql_text(stu_name) + "' order by time desc";
+                string sql15 = "select * from student_huifang where name='" + sql_str(stu_name) + "' order by time desc";
                 DataSet ds15 = DBoperate.getdataset(sql15);
                 // student_huifang is bound with select *, so its first four columns must be name,
                 // visitor, date and content for these headers to fit.
@@ -728,7 +719,7 @@ namespace WindowsFormsApplication1
                 //登录个人信息
                 label39.Text = teachername.ToString() + ":";
                 label37.Text = stu_name;
-                string sql15 = "select * from student_WAhuifang where name='" + sql_text(stu_name) + "' order by time desc";
+                string sql15 = "select * from student_WAhuifang where name='" + sql_str(stu_name) + "' order by time desc";
                 DataSet ds15 = DBoperate.getdataset(sql15);
                 this.dataGridView5.DataSource = ds15.Tables[0];
                 ds15.Dispose();
@@ -754,7 +745,7 @@ namespace WindowsFormsApplication1
                 }
                 label36.Text = teachername.ToString() + ":";
                 label33.Text = stu_name;
-                string sql13 = "select * from student_jingwai where name='" + sql_text(stu_name) + "' order by time desc";
+                string sql13 = "select * from student_jingwai where name='" + sql_str(stu_name) + "' order by time desc";
                 DataSet ds13 = DBoperate.getdataset(sql13);
                 this.dataGridView4.DataSource = ds13.Tables[0];
                 ds13.Dispose();

@@ -16,14 +16,6 @@ namespace WindowsFormsApplication1
 {
     public partial class main : Form
     {
-        //转义SQL字符串中的单引号
-        private static string sql_escape(string value)
-        {
-            // Doubles each single quote so a value can sit inside a '...' SQL literal; null passes
-            // through unchanged and then concatenates as an empty literal.
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         #region 基本信息
         //修改姓名按钮
         private void button2_Click(object sender, EventArgs e)
@@ -55,8 +47,8 @@ namespace WindowsFormsApplication1
                     }
                     // The trimmed new name is escaped once and reused in every statement below, so
                     // all tables receive the same value.
-                    string newname = sql_escape(textBox15.Text.Trim());
-                    string oldname = sql_escape(stu_name);
+                    string newname = sql_str(textBox15.Text.Trim());
+                    string oldname = sql_str(stu_name);
                     string rsql = "select * from student_base where name='" + newname + "'";
                     SqlDataReader read_rsql = DataClass.DBoperate.getreader(rsql);
                     // Names act as the key that joins every student table, so a rename that
@@ -80,7 +72,7 @@ namespace WindowsFormsApplication1
                             pinyin = CheckClass.inputcheck.Getpy2(textBox15.Text.Trim().ToString());
                             // student_base is the only table that gets the pinyin, editor and
                             // modify time; the others change only the name column.
-                            string sql = "update student_base set name='" + newname + "',lastmodifyer='" + sql_escape(teachername) + "',last_modify_time='" + DateTime.Now + "',pinyin='" + sql_escape(pinyin) + "' where name='" + oldname + "'";
+                            string sql = "update student_base set name='" + newname + "',lastmodifyer='" + sql_str(teachername) + "',last_modify_time='" + DateTime.Now + "',pinyin='" + sql_str(pinyin) + "' where name='" + oldname + "'";
                             DataClass.DBoperate.sqloperate(tran, sql);
                             string sqlfee = "update student_fee set name='" + newname + "' where name='" + oldname + "'";
                             DataClass.DBoperate.sqloperate(tran, sqlfee);
@@ -146,7 +138,7 @@ namespace WindowsFormsApplication1
         {
             // Matches files whose directory path contains the keyword anywhere; the same pattern
             // repeats below for submission, admission and visa folders.
-            string s = "select count(student) from student_filedir where student='" + sql_escape(stu_name) + "' and dir like '%合同%'";
+            string s = "select count(student) from student_filedir where student='" + sql_str(stu_name) + "' and dir like '%合同%'";
             DataSet ds = DataClass.DBoperate.getdataset(s);
             // Disposing the DataSet here does not clear its tables, so reading rows afterwards
             // still works.
@@ -170,7 +162,7 @@ namespace WindowsFormsApplication1
             }
 
             //检查是否已上传递件材料
-            string s1 = "select count(student) from student_filedir where student='" + sql_escape(stu_name) + "' and dir like '%递件%'";
+            string s1 = "select count(student) from student_filedir where student='" + sql_str(stu_name) + "' and dir like '%递件%'";
             DataSet ds1 = DataClass.DBoperate.getdataset(s1);
             ds1.Dispose();
             if (ds1.Tables[0].Rows.Count > 0)
@@ -190,7 +182,7 @@ namespace WindowsFormsApplication1
             }
 
             //检查是否已上传录取通知书
-            string s2 = "select count(student) from student_filedir where student='" + sql_escape(stu_name) + "' and dir like '%录取%'";
+            string s2 = "select count(student) from student_filedir where student='" + sql_str(stu_name) + "' and dir like '%录取%'";
             DataSet ds2 = DataClass.DBoperate.getdataset(s2);
             ds2.Dispose();
             if (ds2.Tables[0].Rows.Count > 0)
@@ -211,7 +203,7 @@ namespace WindowsFormsApplication1
 
 
             //检查是否已上传签证文件
-            string s3 = "select count(student) from student_filedir where student='" + sql_escape(stu_name) + "' and dir like '%签证%'";
+            string s3 = "select count(student) from student_filedir where student='" + sql_str(stu_name) + "' and dir like '%签证%'";
             DataSet ds3 = DataClass.DBoperate.getdataset(s3);
             ds3.Dispose();
             if (ds3.Tables[0].Rows.Count > 0)
@@ -239,7 +231,7 @@ namespace WindowsFormsApplication1
         {
             // Column positions 1 to 12 are read as four groups of type, id and password, so the
             // table's column order must stay fixed.
-            string s = "select * from student_account where name='" + sql_escape(stu_name) + "'";
+            string s = "select * from student_account where name='" + sql_str(stu_name) + "'";
             DataSet ds = DataClass.DBoperate.getdataset(s);
             ds.Dispose();
             // Both no table and no row show "无" in all twelve boxes, which keeps stale values from
@@ -332,7 +324,7 @@ namespace WindowsFormsApplication1
             string mysql_0 = mysql ;
             if (textBox18.Text != string.Empty)
             {
-                mysql_0 = mysql + " and (pinyin Like '" + sql_escape(textBox18.Text.ToString().Trim()) + "%' or name Like '%" + sql_escape(textBox18.Text.ToString().Trim()) + "%')";
+                mysql_0 = mysql + " and (pinyin Like '" + sql_str(textBox18.Text.ToString().Trim()) + "%' or name Like '%" + sql_str(textBox18.Text.ToString().Trim()) + "%')";
             }
             dataGridView1_chaxun(mysql_0, mysql_px);
         }
@@ -518,21 +510,21 @@ namespace WindowsFormsApplication1
                 // The statement starts with only the name and its closing ")"; each Insert at
                 // Length-1 places the next quoted value just before that parenthesis, giving six
                 // values in column order.
-                StringBuilder sql = new StringBuilder("insert into px_fee(name,chanpin,jine,jiluren,time,beizhu) values('" + sql_escape(stu_name.Trim()) + "')");
-                sql.Insert(sql.Length-1, ",'"+ sql_escape(comboBox_px.Text.Trim()) +"'");
-                sql.Insert(sql.Length - 1, ",'"+ sql_escape(textBox_jine.Text.Trim()) +"'");
-                sql.Insert(sql.Length - 1, ",'"+ sql_escape(teachername) +"'");
+                StringBuilder sql = new StringBuilder("insert into px_fee(name,chanpin,jine,jiluren,time,beizhu) values('" + sql_str(stu_name.Trim()) + "')");
+                sql.Insert(sql.Length-1, ",'"+ sql_str(comboBox_px.Text.Trim()) +"'");
+                sql.Insert(sql.Length - 1, ",'"+ sql_str(textBox_jine.Text.Trim()) +"'");
+                sql.Insert(sql.Length - 1, ",'"+ sql_str(teachername) +"'");
                 // The timestamp is passed as text in the local culture's DateTime format, so the
                 // server must be able to parse that format.
                 sql.Insert(sql.Length - 1, ",'"+ DateTime.Now +"'");
-                sql.Insert(sql.Length - 1, ",'" + sql_escape(textBox_bz.Text.Trim()) + "'");
+                sql.Insert(sql.Length - 1, ",'" + sql_str(textBox_bz.Text.Trim()) + "'");
                 DataClass.DBoperate.sqloperate(sql.ToString());
                 MessageBox.Show("缴费记录成功");
                 comboBox_px.Text = "";
                 textBox_jine.Text = "";
                 textBox_bz.Text = "";
                 // Reloads this student's fees newest first, so the new entry shows at the top.
-                string sql_px = "select name as '姓名',chanpin as '缴费项目',jine as '金额',beizhu as '备注说明',jiluren as '记录人',time as '记录时间' from px_fee where name='" + sql_escape(stu_name) + "' order by time desc";
+                string sql_px = "select name as '姓名',chanpin as '缴费项目',jine as '金额',beizhu as '备注说明',jiluren as '记录人',time as '记录时间' from px_fee where name='" + sql_str(stu_name) + "' order by time desc";
                 DataSet ds = DataClass.DBoperate.getdataset(sql_px);
                 dataGridView_pxfee.DataSource = ds.Tables[0];
                 ds.Dispose();
@@ -552,11 +544,11 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                string sql = "insert into px_huifang(name,teacher,time,huifangneirong) values('" + sql_escape(stu_name) + "','" + sql_escape(teachername) + "','" + DateTime.Now + "','" + sql_escape(richTextBox_px.Text.Trim()) + "')";
+                string sql = "insert into px_huifang(name,teacher,time,huifangneirong) values('" + sql_str(stu_name) + "','" + sql_str(teachername) + "','" + DateTime.Now + "','" + sql_str(richTextBox_px.Text.Trim()) + "')";
                 DataClass.DBoperate.sqloperate(sql);
                 richTextBox_px.Text = "";
                 MessageBox.Show("添加成功！");
-                string dataset = "select * from px_huifang where name='" + sql_escape(stu_name) + "'";
+                string dataset = "select * from px_huifang where name='" + sql_str(stu_name) + "'";
                 DataSet ds = DataClass.DBoperate.getdataset(dataset);
                 dataGridView_pxjilu.DataSource = ds.Tables[0];
                 ds.Dispose();
@@ -620,7 +612,7 @@ namespace WindowsFormsApplication1
                     {
                         try
                         {
-                            string str = sql_escape(this.selectedContents[i]);
+                            string str = sql_str(this.selectedContents[i]);
                             string s = "delete from student_base where name='" + str + "'";
                             DataClass.DBoperate.sqloperate(s.ToString());
                             s = "delete from student_huifang where name='" + str + "'";
@@ -667,7 +659,7 @@ namespace WindowsFormsApplication1
                 {
                     foreach (DataGridViewRow row in dataGridView_noqianyue.SelectedRows)
                     {
-                        mysql1 = "select kehuleixing from student_base where name='" + sql_escape(row.Cells[0].Value.ToString()) + "'";
+                        mysql1 = "select kehuleixing from student_base where name='" + sql_str(row.Cells[0].Value.ToString()) + "'";
                         SqlDataReader read = DataClass.DBoperate.getreader(mysql1);
                         while (read.Read())
                         {

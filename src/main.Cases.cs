@@ -11,15 +11,6 @@ namespace WindowsFormsApplication1
     public partial class main : Form
     {
         /// <summary>
-        /// Doubles each single quote so the value can sit inside a '...' SQL literal. A null value
-        /// becomes an empty string, so the query then matches name=''.
-        /// </summary>
-        private static string sqlquote(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Fills the admission case template luqu.dot for the current student (stu_name) and opens
         /// it visibly in Word. The anli_name argument is not read; the intention slot and
         /// screenshot path come from anli_luqu_name_num and anli_luqu_dir.
@@ -58,7 +49,7 @@ namespace WindowsFormsApplication1
 
             // Column order matters: the reads below go by position 0..19, so adding or reordering
             // columns here shifts every field.
-            string cmdtext_stu = "select birthday,xueli,gaokaochengji,daxue,shuoshi,daxuechengji,mq_sxgz,yuyanshuiping,yuyanshuiping2,beizhu,yixiangxuexiao1,yixiang_zhuanye1,yixiangxuexiao2,yixiang_zhuanye2,yixiangxuexiao3,yixiang_zhuanye3,yixiangxuexiao4,yixiang_zhuanye4,yixiangxuexiao5,yixiang_zhuanye5 from student_base where name='" + sqlquote(stu_name) + "'";
+            string cmdtext_stu = "select birthday,xueli,gaokaochengji,daxue,shuoshi,daxuechengji,mq_sxgz,yuyanshuiping,yuyanshuiping2,beizhu,yixiangxuexiao1,yixiang_zhuanye1,yixiangxuexiao2,yixiang_zhuanye2,yixiangxuexiao3,yixiang_zhuanye3,yixiangxuexiao4,yixiang_zhuanye4,yixiangxuexiao5,yixiang_zhuanye5 from student_base where name='" + sql_str(stu_name) + "'";
             DataSet ds_stu = DataClass.DBoperate.getdataset(cmdtext_stu);
 
             ds_stu.Dispose();
@@ -259,7 +250,7 @@ namespace WindowsFormsApplication1
 
             // The extra column juqiancishu is appended at position 20, so positions 0..19 still
             // line up with the admission query.
-            string cmdtext_stu = "select birthday,xueli,gaokaochengji,daxue,shuoshi,daxuechengji,mq_sxgz,yuyanshuiping,yuyanshuiping2,beizhu,yixiangxuexiao1,yixiang_zhuanye1,yixiangxuexiao2,yixiang_zhuanye2,yixiangxuexiao3,yixiang_zhuanye3,yixiangxuexiao4,yixiang_zhuanye4,yixiangxuexiao5,yixiang_zhuanye5,juqiancishu from student_base where name='" + sqlquote(stu_name) + "'";
+            string cmdtext_stu = "select birthday,xueli,gaokaochengji,daxue,shuoshi,daxuechengji,mq_sxgz,yuyanshuiping,yuyanshuiping2,beizhu,yixiangxuexiao1,yixiang_zhuanye1,yixiangxuexiao2,yixiang_zhuanye2,yixiangxuexiao3,yixiang_zhuanye3,yixiangxuexiao4,yixiang_zhuanye4,yixiangxuexiao5,yixiang_zhuanye5,juqiancishu from student_base where name='" + sql_str(stu_name) + "'";
             DataSet ds_stu = DataClass.DBoperate.getdataset(cmdtext_stu);
 
             ds_stu.Dispose();
@@ -464,12 +455,12 @@ namespace WindowsFormsApplication1
             {
                 // The trimmed text is matched as a substring in any of the phone, QQ, email and
                 // WeChat columns.
-                mysqlnow = mysql + " and (dianhua Like '%" + sqlquote(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or jiazhangdianhua Like '%" + sqlquote(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or qq Like '%" + sqlquote(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or email Like '%" + sqlquote(textBox_lxcx.Text.ToString().Trim()) + 
-                             "%' or jiazhangdianhua2 Like '%" + sqlquote(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or wechat Like '%" + sqlquote(textBox_lxcx.Text.ToString().Trim()) +"%')";
+                mysqlnow = mysql + " and (dianhua Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
+                             "%' or jiazhangdianhua Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
+                             "%' or qq Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
+                             "%' or email Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) + 
+                             "%' or jiazhangdianhua2 Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
+                             "%' or wechat Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +"%')";
             }
 
             dataGridView1_chaxun(mysqlnow,mysql_px);
@@ -484,20 +475,20 @@ namespace WindowsFormsApplication1
             {
                 // The text is matched as a substring against all five intended schools and
                 // programmes, plus the high school, university, master's and remarks columns.
-                mysqlnow = mysql + " and (yixiangxuexiao1 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao2 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao3 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                              "%' or yixiang_zhuanye1 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiang_zhuanye2 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiang_zhuanye3 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or gaozhong Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) + 
-                             "%' or daxue Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or beizhu Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or shuoshi Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao4 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao5 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%'or yixiang_zhuanye4 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiang_zhuanye5 Like '%" + sqlquote(textBox_schoolcx.Text.ToString().Trim()) + "%')";
+                mysqlnow = mysql + " and (yixiangxuexiao1 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiangxuexiao2 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiangxuexiao3 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                              "%' or yixiang_zhuanye1 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiang_zhuanye2 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiang_zhuanye3 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or gaozhong Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) + 
+                             "%' or daxue Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or beizhu Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or shuoshi Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiangxuexiao4 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiangxuexiao5 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%'or yixiang_zhuanye4 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
+                             "%' or yixiang_zhuanye5 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) + "%')";
             }
 
             dataGridView1_chaxun(mysqlnow,mysql_px);
@@ -649,7 +640,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void openlink(int num)
         {
-            string cmdtextsq = "select webadd from student_school_add where name='" + sqlquote(stu_name) + "' and xuhao='" + num + "'";
+            string cmdtextsq = "select webadd from student_school_add where name='" + sql_str(stu_name) + "' and xuhao='" + num + "'";
             DataSet dssq = DataClass.DBoperate.getdataset(cmdtextsq);
             dssq.Dispose();
             if (dssq.Tables.Count != 0)
@@ -742,7 +733,7 @@ namespace WindowsFormsApplication1
                             if (dataGridView_noqianyue.Rows[rointo].Cells[2].Value.ToString().Trim() != "5不合格" && dataGridView_noqianyue.Rows[rointo].Cells[2].Value.ToString().Trim() != "4长期")
                             {
                                 stu_name_date = dataGridView_noqianyue.Rows[rointo].Cells[0].Value.ToString().Trim();
-                                abc = "select max(time) from student_huifang where name='" + sqlquote(stu_name_date) + "'";
+                                abc = "select max(time) from student_huifang where name='" + sql_str(stu_name_date) + "'";
                                 DataSet ds_stu_date = DataClass.DBoperate.getdataset(abc);
                                 ds_stu_date.Dispose();
                                 if (ds_stu_date.Tables.Count != 0)
@@ -795,7 +786,7 @@ namespace WindowsFormsApplication1
                             if (dataGridView_qianyue.Rows[rointo].Cells[2].Value.ToString().Trim() == "已签约")
                             {
                                 stu_name_date = dataGridView_qianyue.Rows[rointo].Cells[0].Value.ToString().Trim();
-                                abc = "select max(time) from student_WAhuifang where name='" + sqlquote(stu_name_date) + "'";
+                                abc = "select max(time) from student_WAhuifang where name='" + sql_str(stu_name_date) + "'";
                                 DataSet ds_stu_date = DataClass.DBoperate.getdataset(abc);
                                 ds_stu_date.Dispose();
                                 if (ds_stu_date.Tables.Count != 0)

@@ -133,13 +133,13 @@ namespace WindowsFormsApplication1
             // columns. Columns 13 to 17 are the per-stage flags (qianyue, jingwai, mq_qianyue,
             // px_qianyue, dx_qianyue), so the index of each must stay fixed for the cell 2 lookups
             // below.
-            String aa = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_escape(student_name) + "'";
+            String aa = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_str(student_name) + "'";
             if (this.tabControl2.SelectedTab == this.tabPage8)
             {
                 // The unsigned list orders its columns differently. Here column 2 is kehuleixing
                 // and the teacher and date fields sit in other slots, so this query's column order
                 // must match that grid cell for cell.
-                aa = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '类型',zxteacher as '咨询老师',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',last_modify_time as '最后修改',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',wateacher as '文案老师',jnqianyue_date as '境内签约时间',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_escape(student_name) + "'";
+                aa = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '类型',zxteacher as '咨询老师',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',last_modify_time as '最后修改',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',wateacher as '文案老师',jnqianyue_date as '境内签约时间',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_str(student_name) + "'";
             }
             DataSet ds = DBoperate.getdataset(aa);
             ds.Dispose();
@@ -268,11 +268,11 @@ namespace WindowsFormsApplication1
 
                 // DateTime.Now is concatenated with the current culture's format, so the stored
                 // text depends on the machine's regional settings.
-                String sqlstr = "insert into student_huifang(name,teacher,time,huifangneirong) values('" + sql_escape(stu_name) + "','" + sql_escape(label1.Text.Trim()) + "','" + DateTime.Now + "','" + sql_escape(richTextBox1.Text.Trim()) + "')";
+                String sqlstr = "insert into student_huifang(name,teacher,time,huifangneirong) values('" + sql_str(stu_name) + "','" + sql_str(label1.Text.Trim()) + "','" + DateTime.Now + "','" + sql_str(richTextBox1.Text.Trim()) + "')";
                 DBoperate.sqloperate(sqlstr);
                 // Stamps the student as modified so the last-modified column reflects the new
                 // follow-up.
-                sqlstr = "update student_base set last_modify_time='" + DateTime.Now + "' where name='" + sql_escape(stu_name) + "'";
+                sqlstr = "update student_base set last_modify_time='" + DateTime.Now + "' where name='" + sql_str(stu_name) + "'";
                 DBoperate.sqloperate(sqlstr);
                 // The box is left holding prompt text rather than being emptied; the check above
                 // refuses to save that text.
@@ -282,7 +282,7 @@ namespace WindowsFormsApplication1
                 // Reloads the full follow-up list for this student, so the new entry appears. The
                 // grid columns are then renamed by position, which relies on the table's column
                 // order.
-                String str = "select * from student_huifang where name='" + sql_escape(stu_name) + "'";
+                String str = "select * from student_huifang where name='" + sql_str(stu_name) + "'";
                 DataSet ds = DBoperate.getdataset(str);
                 this.dataGridView2.DataSource = ds.Tables[0];
                 ds.Dispose();
@@ -309,14 +309,14 @@ namespace WindowsFormsApplication1
             {       
                 // This note saves no last-modified stamp on student_base, unlike the two follow-up
                 // buttons.
-                String sqlstr = "insert into student_jingwai(name,teacher,time,neirong) values('" + sql_escape(stu_name) + "','" + sql_escape(label36.Text.Trim()) + "','" + DateTime.Now + "','" + sql_escape(richTextBox3.Text.Trim()) + "')";
+                String sqlstr = "insert into student_jingwai(name,teacher,time,neirong) values('" + sql_str(stu_name) + "','" + sql_str(label36.Text.Trim()) + "','" + DateTime.Now + "','" + sql_str(richTextBox3.Text.Trim()) + "')";
                 DBoperate.sqloperate(sqlstr);
                 richTextBox3.Text = "";
                 MessageBox.Show("添加成功！");
                
                 // Reloads every service note for the student. Headers are assigned by column
                 // position.
-                String str = "select * from student_jingwai where name='" + sql_escape(stu_name) + "'";
+                String str = "select * from student_jingwai where name='" + sql_str(stu_name) + "'";
                 DataSet ds = DBoperate.getdataset(str);
                 this.dataGridView4.DataSource = ds.Tables[0];
                 ds.Dispose();
@@ -341,14 +341,14 @@ namespace WindowsFormsApplication1
                 
                 // The insert uses a fixed date format, while the stamp on student_base below uses
                 // the culture default.
-                String sqlstr = "insert into student_WAhuifang(name,teacher,time,neirong) values('" + sql_escape(stu_name) + "','" + sql_escape(label39.Text.Trim()) + "','" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "','" + sql_escape(richTextBox4.Text.Trim()) + "')";
+                String sqlstr = "insert into student_WAhuifang(name,teacher,time,neirong) values('" + sql_str(stu_name) + "','" + sql_str(label39.Text.Trim()) + "','" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "','" + sql_str(richTextBox4.Text.Trim()) + "')";
                 DBoperate.sqloperate(sqlstr);
                 richTextBox4.Text = "";
                 MessageBox.Show("添加成功！");
-                sqlstr = "update student_base set last_modify_time='" + DateTime.Now + "' where name='" + sql_escape(stu_name) + "'";
+                sqlstr = "update student_base set last_modify_time='" + DateTime.Now + "' where name='" + sql_str(stu_name) + "'";
                 DBoperate.sqloperate(sqlstr);
                 // Newest records come first because of the descending order on time.
-                String str = "select * from student_WAhuifang where name='" + sql_escape(stu_name) + "' order by time desc";
+                String str = "select * from student_WAhuifang where name='" + sql_str(stu_name) + "' order by time desc";
                 DataSet ds = DBoperate.getdataset(str);
                 this.dataGridView5.DataSource = ds.Tables[0];
                 ds.Dispose();

@@ -1,6 +1,6 @@
 namespace WindowsFormsApplication1 {
     public partial class main : System.Windows.Forms.Form {
-        private void InitializeComponentPart3() {
+        private void InitializeDetailTabs() {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();

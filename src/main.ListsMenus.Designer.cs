@@ -8,7 +8,7 @@ namespace WindowsFormsApplication1
 {
     public partial class main : System.Windows.Forms.Form
     {
-private void InitializeComponentPart4()
+private void InitializeListsAndMenus()
 {
 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(main));
