@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Net.Mail;
-using ChnCharInfo;
+using Microsoft.International.Converters.PinYinConverter;
 using System.Drawing.Imaging;
 using System.Runtime.Serialization.Json;
 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using IrisSkin2;
+using Sunisoft.IrisSkin;
 using System.Runtime.Serialization.Json;
 using Microsoft.Office.Interop.Word;
 

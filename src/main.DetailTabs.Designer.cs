@@ -579,7 +579,7 @@ namespace WindowsFormsApplication1 {
             this.renzheng_time.Size = new System.Drawing.Size(59, 23);
             this.renzheng_time.TabIndex = 214;
             // 
-            // TuitionFee
+            // xuefei
             // 
             this.xuefei.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.xuefei.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -599,7 +599,7 @@ namespace WindowsFormsApplication1 {
             this.zhusu_time.Size = new System.Drawing.Size(59, 23);
             this.zhusu_time.TabIndex = 210;
             // 
-            // Accommodation
+            // zhusu
             // 
             this.zhusu.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.zhusu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -850,7 +850,7 @@ namespace WindowsFormsApplication1 {
             this.dxqt.Size = new System.Drawing.Size(42, 23);
             this.dxqt.TabIndex = 185;
             // 
-            // HousingCertificate
+            // zfzm
             // 
             this.zfzm.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.zfzm.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -930,7 +930,7 @@ namespace WindowsFormsApplication1 {
             this.eef.Size = new System.Drawing.Size(42, 23);
             this.eef.TabIndex = 176;
             // 
-            // DocumentApplication
+            // ws
             // 
             this.ws.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.ws.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1132,7 +1132,7 @@ namespace WindowsFormsApplication1 {
             this.jiangxuejin_time.Size = new System.Drawing.Size(59, 23);
             this.jiangxuejin_time.TabIndex = 2;
             // 
-            // Scholarship
+            // jiangxuejin
             // 
             this.jiangxuejin.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.jiangxuejin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1179,7 +1179,7 @@ namespace WindowsFormsApplication1 {
             this.label47.TabIndex = 3;
             this.label47.Text = "补     费";
             // 
-            // StudyAbroadInfo
+            // tb_liuxue
             // 
             this.tb_liuxue.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.tb_liuxue.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1198,7 +1198,7 @@ namespace WindowsFormsApplication1 {
             this.label53.TabIndex = 3;
             this.label53.Text = "首次境内";
             // 
-            // PortfolioInfo
+            // tb_zuopin
             // 
             this.tb_zuopin.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.tb_zuopin.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1208,7 +1208,7 @@ namespace WindowsFormsApplication1 {
             this.tb_zuopin.Size = new System.Drawing.Size(42, 23);
             this.tb_zuopin.TabIndex = 6;
             // 
-            // LanguageInfo
+            // tb_yuyan
             // 
             this.tb_yuyan.BackColor = System.Drawing.Color.DarkSeaGreen;
             this.tb_yuyan.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

@@ -7,7 +7,7 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
-using ChnCharInfo;
+using Microsoft.International.Converters.PinYinConverter;
 using Word=Microsoft.Office.Interop.Word;
 using  WindowsFormsApplication1.DataClass;
 using WindowsFormsApplication1.PublicClass;

@@ -9,7 +9,6 @@ using System.Timers;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Tools;
 using System.Security.Cryptography.X509Certificates;
 using WindowsFormsApplication1.DataClass;
 using WindowsFormsApplication1.temp_form;

@@ -5,7 +5,7 @@ using System.Drawing.Imaging;
 using Microsoft.Office.Interop;
 using LitJson;
 using System.Windows;
-using ChnCharInfo;
+using Microsoft.International.Converters.PinYinConverter;
 using System.Security.Cryptography;
 using System.Drawing.Drawing2D;
 

@@ -1,6 +1,6 @@
 using System.Text;
 using System.Text.RegularExpressions;
-using ChnCharInfo;
+using Microsoft.International.Converters.PinYinConverter;
 
 namespace WindowsFormsApplication1.CheckClass
 {

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 
-namespace ChnCharInfo
+namespace Microsoft.International.Converters.PinYinConverter
 {
     public class ChineseChar
     {
