@@ -63,11 +63,11 @@ namespace WindowsFormsApplication1
             //代理搜索
             string sql = "select distinct daili_father from student_daili";
             SqlDataReader dr=DBoperate.getreader(sql);
-            string outname = string.Empty;
+            string daili_father = string.Empty;
             while (dr.Read())
             {
-                outname = dr.IsDBNull(0) ? "" : dr.GetString(0);
-                comboBox_dlfather.Items.AddRange(new object[] {outname});
+                daili_father = dr.IsDBNull(0) ? "" : dr.GetString(0);
+                comboBox_dlfather.Items.AddRange(new object[] {daili_father});
             }
             comboBox_dlfather.Items.Insert(0, "显示全部");
             dr.Dispose();
@@ -328,8 +328,7 @@ namespace WindowsFormsApplication1
             }
             if (tabControl2.SelectedTab == tabPage8)
             {
-                string sqlstr2 = string.Empty;
-                sqlstr2 = sqlstr.Replace("select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改'", "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '类型',zxteacher as '咨询老师',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',last_modify_time as '最后修改',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',wateacher as '文案老师',jnqianyue_date as '境内签约时间'");
+                string sqlstr2 = sqlstr.Replace("select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改'", "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '类型',zxteacher as '咨询老师',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',last_modify_time as '最后修改',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',wateacher as '文案老师',jnqianyue_date as '境内签约时间'");
                 sqlstr2 += " and (qianyue='未签约' and jingwai='未签约' and mq_qianyue='未签约' and px_qianyue='未签约' and dx_qianyue='未签约') order by last_modify_time desc";
                 ds = DBoperate.getdataset(sqlstr2);
                 dataGridView_noqianyue.DataSource = ds.Tables[0];
