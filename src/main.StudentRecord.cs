@@ -133,15 +133,15 @@ namespace WindowsFormsApplication1
             // columns. Columns 13 to 17 are the per-stage flags (qianyue, jingwai, mq_qianyue,
             // px_qianyue, dx_qianyue), so the index of each must stay fixed for the cell 2 lookups
             // below.
-            String aa = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_str(student_name) + "'";
+            String sqlstr = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_str(student_name) + "'";
             if (this.tabControl2.SelectedTab == this.tabPage8)
             {
                 // The unsigned list orders its columns differently. Here column 2 is kehuleixing
                 // and the teacher and date fields sit in other slots, so this query's column order
                 // must match that grid cell for cell.
-                aa = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '类型',zxteacher as '咨询老师',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',last_modify_time as '最后修改',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',wateacher as '文案老师',jnqianyue_date as '境内签约时间',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_str(student_name) + "'";
+                sqlstr = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '类型',zxteacher as '咨询老师',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',last_modify_time as '最后修改',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',wateacher as '文案老师',jnqianyue_date as '境内签约时间',qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue from student_base where name='" + sql_str(student_name) + "'";
             }
-            DataSet ds = DBoperate.getdataset(aa);
+            DataSet ds = DBoperate.getdataset(sqlstr);
             ds.Dispose();
 
             if (ds.Tables[0].Rows.Count > 0)
