@@ -401,30 +401,30 @@ namespace WindowsFormsApplication1
             }
 
             // Only a study-abroad signing triggers supervisor assignment, and the supervisor is
-            // picked from the teaching language; any other language leaves pan empty and nothing
+            // picked from the teaching language; any other language leaves wazg empty and nothing
             // is assigned.
             if ((qianyue_1 == "已改" && qianyue_2 == "留学"))//财务录入完成则启动文案分配
             {
-                string pan = string.Empty;
+                string wazg = string.Empty;
                 if(textBox_shouke_type.Text=="英语")
                 {
-                    pan = public_class.get_system_set_zhi("英语文案主管");
+                    wazg = public_class.get_system_set_zhi("英语文案主管");
                 }
                 if (textBox_shouke_type.Text == "法语")
                 {
-                    pan = public_class.get_system_set_zhi("法语文案主管");
+                    wazg = public_class.get_system_set_zhi("法语文案主管");
                 }
                 
                 // An empty system setting skips the update and the email, so a language with no
                 // configured supervisor stays unassigned.
-                if (pan.Length>0)
+                if (wazg.Length>0)
                 {
                     // Writes the supervisor before the email so the notice matches the stored
                     // assignment; the update overwrites any supervisor already set.
-                    string sql = "Update student_base set wazg='"+sql_str(pan)+"' where name='"+sql_str(stu_name)+"'";
+                    string sql = "Update student_base set wazg='"+sql_str(wazg)+"' where name='"+sql_str(stu_name)+"'";
                     DBoperate.sqloperate(sql);
                     //发送自动通知邮件
-                    mail.mail_to_teacher(pan, stu_name);
+                    mail.mail_to_teacher(wazg, stu_name);
                     MessageBox.Show("该同学的文案主管老师已自动分配！");
                 }
             }
@@ -449,8 +449,7 @@ namespace WindowsFormsApplication1
             {
                 // The insert runs while the reader is still open; this needs a separate connection
                 // or MARS from DBoperate.
-                StringBuilder strsql = new StringBuilder("insert into student_fee(name) values('" + sql_str(stu_name) + "')");
-                DBoperate.sqloperate(strsql.ToString());//如果为空，就新添加该学生
+                DBoperate.sqloperate("insert into student_fee(name) values('" + sql_str(stu_name) + "')");//如果为空，就新添加该学生
             }
             sreader.Close();
         }
@@ -474,7 +473,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     string sql_fee_shuoming =
-                                "update student_fee set shuoming='" + sql_str(textBox14.Text.ToString().Trim()) +
+                                "update student_fee set shuoming='" + sql_str(textBox14.Text.Trim()) +
                                 "' where name='" + sql_str(stu_name) + "'";
                     DBoperate.sqloperate(sql_fee_shuoming);
                     MessageBox.Show("修改成功！");
@@ -530,8 +529,8 @@ namespace WindowsFormsApplication1
         {
             if (tabControl1.SelectedTab == tabPage1)
             { 
-                string sql_a = "select * from student_base where name='" + sql_str(stu_name) + "'";
-                DataSet dataset = DBoperate.getdataset(sql_a);
+                string sql = "select * from student_base where name='" + sql_str(stu_name) + "'";
+                DataSet dataset = DBoperate.getdataset(sql);
                 dataset.Dispose();
 
                 // Tables[0] is read without a table count check; a query returning no table would
@@ -583,11 +582,11 @@ namespace WindowsFormsApplication1
                     // gives "2028年" and "10月"; a shorter value shows neither.
                     if (dataset.Tables[0].Rows[0][41].ToString().Length > 4)
                     {
-                        textBox17.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(0, 5);//回访时间
+                        textBox17.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(0, 5);//出国年份
 
                         if (dataset.Tables[0].Rows[0][41].ToString().Length > 5)
                         {
-                            textBox16.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(5);//学生类别
+                            textBox16.Text = dataset.Tables[0].Rows[0][41].ToString().Substring(5);//出国月份
                         }
                         else
                         {
@@ -646,11 +645,11 @@ namespace WindowsFormsApplication1
                     string pxfee =
                        "select name as '姓名',chanpin as '缴费项目',jine as '金额',beizhu as '备注说明',jiluren as '记录人',time as '记录时间' from px_fee where name='" +
                         sql_str(stu_name) + "' order by time desc";
-                    DataSet dssss = DBoperate.getdataset(pxfee);
-                    if (dssss.Tables.Count != 0)
+                    DataSet ds = DBoperate.getdataset(pxfee);
+                    if (ds.Tables.Count != 0)
                     {
-                        this.dataGridView_pxfee.DataSource = dssss.Tables[0];
-                        dssss.Dispose();
+                        this.dataGridView_pxfee.DataSource = ds.Tables[0];
+                        ds.Dispose();
                         this.dataGridView_pxfee.Columns[0].Width = 80;
                         this.dataGridView_pxfee.Columns[1].Width = 85;
                         this.dataGridView_pxfee.Columns[2].Width = 80;
@@ -688,14 +687,14 @@ namespace WindowsFormsApplication1
                     return;
                 }
                 //登录个人信息
-                label1.Text = teachername.ToString() + ":";
+                label1.Text = teachername + ":";
                 label24.Text = stu_name;
-                string sql15 = "select * from student_huifang where name='" + sql_str(stu_name) + "' order by time desc";
-                DataSet ds15 = DBoperate.getdataset(sql15);
+                string sql = "select * from student_huifang where name='" + sql_str(stu_name) + "' order by time desc";
+                DataSet ds = DBoperate.getdataset(sql);
                 // student_huifang is bound with select *, so its first four columns must be name,
                 // visitor, date and content for these headers to fit.
-                this.dataGridView2.DataSource = ds15.Tables[0];
-                ds15.Dispose();
+                this.dataGridView2.DataSource = ds.Tables[0];
+                ds.Dispose();
                 this.dataGridView2.Columns[0].HeaderText = "姓名";
                 this.dataGridView2.Columns[1].HeaderText = "回访人";
                 this.dataGridView2.Columns[2].HeaderText = "回访日期";
@@ -717,12 +716,12 @@ namespace WindowsFormsApplication1
                     return;
                 }
                 //登录个人信息
-                label39.Text = teachername.ToString() + ":";
+                label39.Text = teachername + ":";
                 label37.Text = stu_name;
-                string sql15 = "select * from student_WAhuifang where name='" + sql_str(stu_name) + "' order by time desc";
-                DataSet ds15 = DBoperate.getdataset(sql15);
-                this.dataGridView5.DataSource = ds15.Tables[0];
-                ds15.Dispose();
+                string sql = "select * from student_WAhuifang where name='" + sql_str(stu_name) + "' order by time desc";
+                DataSet ds = DBoperate.getdataset(sql);
+                this.dataGridView5.DataSource = ds.Tables[0];
+                ds.Dispose();
                 this.dataGridView5.Columns[0].HeaderText = "姓名";
                 this.dataGridView5.Columns[1].HeaderText = "记录人";
                 this.dataGridView5.Columns[2].HeaderText = "记录日期";
@@ -743,12 +742,12 @@ namespace WindowsFormsApplication1
                 {
                     return;
                 }
-                label36.Text = teachername.ToString() + ":";
+                label36.Text = teachername + ":";
                 label33.Text = stu_name;
-                string sql13 = "select * from student_jingwai where name='" + sql_str(stu_name) + "' order by time desc";
-                DataSet ds13 = DBoperate.getdataset(sql13);
-                this.dataGridView4.DataSource = ds13.Tables[0];
-                ds13.Dispose();
+                string sql = "select * from student_jingwai where name='" + sql_str(stu_name) + "' order by time desc";
+                DataSet ds = DBoperate.getdataset(sql);
+                this.dataGridView4.DataSource = ds.Tables[0];
+                ds.Dispose();
                 this.dataGridView4.Columns[0].HeaderText = "姓名";
                 this.dataGridView4.Columns[1].HeaderText = "记录人";
                 this.dataGridView4.Columns[2].HeaderText = "记录日期";
