@@ -24,12 +24,10 @@ namespace WindowsFormsApplication1
         {
             string sqlstr = "select name,type,type2 from teacher";
             SqlDataReader dr = DataClass.DBoperate.getreader(sqlstr);
-            string str = String.Empty;
            
             while (dr.Read())
             {
-                str = dr.GetString(0);
-                comboBox1.Items.AddRange(new object[] { str} );               
+                comboBox1.Items.AddRange(new object[] { dr.GetString(0)} );               
             }
             // The reader is disposed only after the loop finishes, so an exception while reading
             // leaves it open.
@@ -65,89 +63,89 @@ namespace WindowsFormsApplication1
                 string sqlstr;
                 // The new name is trimmed and single quotes are doubled so it can sit inside a
                 // quoted SQL literal, e.g. O'Neil becomes O''Neil.
-                string s1 = textBox1.Text.Trim().Replace("'", "''");
-                string s2;
+                string new_name = textBox1.Text.Trim().Replace("'", "''");
+                string new_name_colon;
                 // The combo box is a drop-down list, so this text is always one of the names
                 // loaded from the teacher table or empty.
-                string s3 = comboBox1.Text.Replace("'", "''");
-                string s4;
+                string old_name = comboBox1.Text.Replace("'", "''");
+                string old_name_colon;
 
                 // Approval rows may name the same teacher as applicant and in up to three approver
                 // slots, so each column gets its own update.
-                sqlstr = "update gl_sp set sq_tea='" + s1 + "' where sq_tea='" + (s3) + "'";
+                sqlstr = "update gl_sp set sq_tea='" + new_name + "' where sq_tea='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update gl_sp set spr1='" + s1 + "' where spr1='" + (s3) + "'";
+                sqlstr = "update gl_sp set spr1='" + new_name + "' where spr1='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update gl_sp set spr2='" + s1 + "' where spr2='" + (s3) + "'";
+                sqlstr = "update gl_sp set spr2='" + new_name + "' where spr2='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update gl_sp set spr3='" + s1 + "' where spr3='" + (s3) + "'";
+                sqlstr = "update gl_sp set spr3='" + new_name + "' where spr3='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
                 sqlstr = "update gl_sp set sp_dqspr=@new where sp_dqspr=@old";
                 DataClass.DBoperate.sqloperate(sqlstr, new SqlParameter("@new", textBox1.Text.Trim()), new SqlParameter("@old", comboBox1.Text));
 
-                sqlstr = "update gl_spr set spr1='" + s1 + "' where spr1='" + (s3) + "'";
+                sqlstr = "update gl_spr set spr1='" + new_name + "' where spr1='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update gl_spr set spr2='" + s1 + "' where spr2='" + (s3) + "'";
+                sqlstr = "update gl_spr set spr2='" + new_name + "' where spr2='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update gl_spr set spr3='" + s1 + "' where spr3='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-
-                sqlstr = "update px_banji set creator='" + s1 + "' where creator='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update px_fee set jiluren='" + s1 + "' where jiluren='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update px_huifang set teacher='" + s1 + "' where teacher='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update px_stu_base set teacher='" + s1 + "' where teacher='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update px_teacher set creator='" + s1 + "' where creator='" + (s3) + "'";
+                sqlstr = "update gl_spr set spr3='" + new_name + "' where spr3='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
 
-                sqlstr = "update px_yiduiyi_pj set jiluren='" + s1 + "' where jiluren='" + (s3) + "'";
+                sqlstr = "update px_banji set creator='" + new_name + "' where creator='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_fee set jiluren='" + new_name + "' where jiluren='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_huifang set teacher='" + new_name + "' where teacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_stu_base set teacher='" + new_name + "' where teacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update px_teacher set creator='" + new_name + "' where creator='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
 
-                sqlstr = "update student_base set zxteacher='" + s1 + "' where zxteacher='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set wateacher='" + s1 + "' where wateacher='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set wazg='" + s1 + "' where wazg='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set zxzg='" + s1 + "' where zxzg='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set jwteacher='" + s1 + "' where jwteacher='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set laiyuan='" + s1 + "' where laiyuan='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set lastmodifyer='" + s1 + "' where lastmodifyer='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set jwqianyueteacher='" + s1 + "' where jwqianyueteacher='" + (s3) + "'";
-                DataClass.DBoperate.sqloperate(sqlstr);
-
-                sqlstr = "update student_base set jnqianyueteacher='" + s1 + "' where jnqianyueteacher='" + (s3) + "'";
+                sqlstr = "update px_yiduiyi_pj set jiluren='" + new_name + "' where jiluren='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
 
-                sqlstr = "update student_base set zlteacher='" + s1 + "' where zlteacher='" + (s3) + "'";
+                sqlstr = "update student_base set zxteacher='" + new_name + "' where zxteacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set wateacher='" + new_name + "' where wateacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set wazg='" + new_name + "' where wazg='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set zxzg='" + new_name + "' where zxzg='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set jwteacher='" + new_name + "' where jwteacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set laiyuan='" + new_name + "' where laiyuan='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set lastmodifyer='" + new_name + "' where lastmodifyer='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set jwqianyueteacher='" + new_name + "' where jwqianyueteacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+                sqlstr = "update student_base set jnqianyueteacher='" + new_name + "' where jnqianyueteacher='" + old_name + "'";
+                DataClass.DBoperate.sqloperate(sqlstr);
+
+
+                sqlstr = "update student_base set zlteacher='" + new_name + "' where zlteacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
                 sqlstr = "update student_base set wateacher2=@new where wateacher2=@old";
@@ -157,62 +155,62 @@ namespace WindowsFormsApplication1
                 DataClass.DBoperate.sqloperate(sqlstr, new SqlParameter("@new", textBox1.Text.Trim()), new SqlParameter("@old", comboBox1.Text));
 
 
-                sqlstr = "update student_filedir set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                sqlstr = "update student_filedir set teacher='" + new_name + "' where teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
                 // These four tables store the name followed by a colon, so both sides get ":"
                 // appended; matching on the bare name would update no rows there. For example, old
                 // "Li" and new "Wang" turn "Li:" into "Wang:".
-                s2 = textBox1.Text.Trim().Replace("'", "''")  + ":";
-                // The old name is taken as listed, as in s3, since the follow-up logs store the
+                new_name_colon = textBox1.Text.Trim().Replace("'", "''")  + ":";
+                // The old name is taken as listed, as in old_name, since the follow-up logs store the
                 // login name as it is followed by the colon.
-                s4 = comboBox1.Text.Replace("'", "''")  + ":";
+                old_name_colon = comboBox1.Text.Replace("'", "''")  + ":";
 
-                sqlstr = "update student_huifang set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                sqlstr = "update student_huifang set teacher='" + new_name_colon + "' where teacher='" + old_name_colon + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_WAhuifang set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                sqlstr = "update student_WAhuifang set teacher='" + new_name_colon + "' where teacher='" + old_name_colon + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_jingwai set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                sqlstr = "update student_jingwai set teacher='" + new_name_colon + "' where teacher='" + old_name_colon + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_qianzheng set teacher='" + s2 + "' where teacher='" + s4 + "'";
+                sqlstr = "update student_qianzheng set teacher='" + new_name_colon + "' where teacher='" + old_name_colon + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_mianqian set send_teacher='" + s1 + "' where send_teacher='" + (s3) + "'";
+                sqlstr = "update student_mianqian set send_teacher='" + new_name + "' where send_teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_mianqian set rev_teacher='" + s1 + "' where rev_teacher='" + (s3) + "'";
+                sqlstr = "update student_mianqian set rev_teacher='" + new_name + "' where rev_teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_school_add set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                sqlstr = "update student_school_add set teacher='" + new_name + "' where teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_tixing set send_teacher='" + s1 + "' where send_teacher='" + (s3) + "'";
+                sqlstr = "update student_tixing set send_teacher='" + new_name + "' where send_teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_tixing set rev_teacher='" + s1 + "' where rev_teacher='" + (s3) + "'";
+                sqlstr = "update student_tixing set rev_teacher='" + new_name + "' where rev_teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_tuijian set teacher='" + s1 + "' where teacher='" + (s3) + "'";
+                sqlstr = "update student_tuijian set teacher='" + new_name + "' where teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
 
                 // The teacher row itself is renamed after the referring tables. If other teachers
                 // share the old name, every one of them is renamed too.
-                sqlstr = "update teacher set name='" + s1 + "' where name='" + (s3) + "'";
+                sqlstr = "update teacher set name='" + new_name + "' where name='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update teacher_mail set teachername='" + s1 + "' where teachername='" + (s3) + "'";
+                sqlstr = "update teacher_mail set teachername='" + new_name + "' where teachername='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
                 // These two repeat the earlier student_mianqian updates. By this point no rows
                 // still hold the old name, so they change nothing.
-                sqlstr = "update student_mianqian set send_teacher='" + s1 + "' where send_teacher='" + (s3) + "'";
+                sqlstr = "update student_mianqian set send_teacher='" + new_name + "' where send_teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
-                sqlstr = "update student_mianqian set rev_teacher='" + s1 + "' where rev_teacher='" + (s3) + "'";
+                sqlstr = "update student_mianqian set rev_teacher='" + new_name + "' where rev_teacher='" + old_name + "'";
                 DataClass.DBoperate.sqloperate(sqlstr);
 
                 //删除微信推送设置
