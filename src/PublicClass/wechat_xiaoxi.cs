@@ -24,7 +24,7 @@ namespace WindowsFormsApplication1.PublicClass
         //输入老师名查询老师电话，并通过手机号查询老师openid
         public static string get_teacher_openid(string tea_name)
         {
-            string s = string.Empty;
+            string openid = string.Empty;
             string sql = "select tel from teacher_mail where teachername='"+sql_str(tea_name)+"'";
             SqlDataReader reader = DBoperate.getreader(sql);
             // Only the first matching row is read; if several teachers share a name, the first tel
@@ -37,23 +37,22 @@ namespace WindowsFormsApplication1.PublicClass
                 string sql2 = "select openid from wx_login where phone='"+sql_str(tel)+"'";
                 SqlDataReader reader2 = DBoperate.getreader(sql2);
                 reader2.Read();
-                // Without a matching openid, s stays empty and the caller sends nothing.
+                // Without a matching openid, openid stays empty and the caller sends nothing.
                 if (reader2.HasRows)
-                ///检查是否存在该手机号对应的openid，假如有openid则赋值给S
+                ///检查是否存在该手机号对应的openid，假如有openid则赋值给openid
                 {
-                    s = reader2.IsDBNull(0) ? "" : reader2.GetString(0);
+                    openid = reader2.IsDBNull(0) ? "" : reader2.GetString(0);
                 }
                 reader2.Dispose();
             }
             reader.Dispose();
-            return s; 
+            return openid; 
         }
         //检索老师姓名openid，根据函数的输出结果发送消息
         public static void fenpei_tongzhi(string tea_name, string stu_name)
         {
-            string openid = string.Empty;
             string resultfromweixin = string.Empty;
-            openid = get_teacher_openid(tea_name);//通过函数检索老师的openid
+            string openid = get_teacher_openid(tea_name);//通过函数检索老师的openid
             // An empty openid skips sending, leaving the result empty so no log row is written
             // below.
             if (openid.Length > 1)
@@ -69,7 +68,7 @@ namespace WindowsFormsApplication1.PublicClass
                 // the teacher name, and the student name goes into the notice text.
                 string sql4 = "insert into wx_xiaoxi_list(teacher,stu_name,datetime,xiaoxi_neirong,id)"+
                                    "values('"+sql_str(main.teachername)+"','"+sql_str(tea_name)+"',(select getdate()),'"+sql_str(stu_name)+"的分配通知','"+sql_str(msgid)+"')";
-                DBoperate.sqloperate(sql4.ToString());
+                DBoperate.sqloperate(sql4);
             }
      
         }
@@ -78,21 +77,19 @@ namespace WindowsFormsApplication1.PublicClass
         {
             // The texts are escaped as JSON strings, so a double quote or backslash in a name stays
             // part of its value.
-            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + json_str(first) + "\"},\"keyword1\": { \"value\": \"" + json_str(key1) + "\"},\"keyword2\": { \"value\": \"" + json_str(key2) + "\"},\"remark\": {\"value\": \"" + json_str(end) + "\" }}}";//固定消息格式
+            string body = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + json_str(first) + "\"},\"keyword1\": { \"value\": \"" + json_str(key1) + "\"},\"keyword2\": { \"value\": \"" + json_str(key2) + "\"},\"remark\": {\"value\": \"" + json_str(end) + "\" }}}";//固定消息格式
             // A token is fetched on every send.
-            string s4 = json.get_token();//通过json获取token
+            string token = json.get_token();//通过json获取token
             WebClient client = new WebClient { Encoding = Encoding.UTF8 };
-            string a = client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + s4, s3);
-            return a;
+            return client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + token, body);
         }
         //------排课提醒模板------//
         public static string paike_xiaoxi(string openid, string template_id, string url, string first, string key1, string key2, string key3, string end)
         {
-            string s3 = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + json_str(first) + "\"},\"keyword1\": { \"value\": \"" + json_str(key1) + "\"},\"keyword2\": { \"value\": \"" + json_str(key2) + "\"},\"keyword3\": { \"value\": \"" + json_str(key3) + "\"},\"remark\": {\"value\": \"" + json_str(end) + "\" }}}";
-            string s4 = json.get_token();
+            string body = "{\"touser\": \"" + openid + "\",\"template_id\": \"" + template_id + "\", \"topcolor\": \"#FF0000\", \"url\": \"" + url + "\", \"data\": {\"first\": {\"value\": \"" + json_str(first) + "\"},\"keyword1\": { \"value\": \"" + json_str(key1) + "\"},\"keyword2\": { \"value\": \"" + json_str(key2) + "\"},\"keyword3\": { \"value\": \"" + json_str(key3) + "\"},\"remark\": {\"value\": \"" + json_str(end) + "\" }}}";
+            string token = json.get_token();
             WebClient client = new WebClient { Encoding = Encoding.UTF8 };
-            string a = client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + s4, s3);
-            return a;
+            return client.UploadString(json.api_url + "/cgi-bin/message/template/send?access_token=" + token, body);
         }
 
     }
