@@ -26,17 +26,17 @@ namespace WindowsFormsApplication1
             try
             {
                 WebClient client = new WebClient { Encoding = Encoding.UTF8 };
-                JsonData d = JsonMapper.ToObject(client.DownloadString(json.api_url + "/cgi-bin/menu/get?access_token=" + json.get_token()));
-                if (d.ContainsKey("menu"))
+                JsonData reply = JsonMapper.ToObject(client.DownloadString(json.api_url + "/cgi-bin/menu/get?access_token=" + json.get_token()));
+                if (reply.ContainsKey("menu"))
                 {
-                    JsonWriter w = new JsonWriter { PrettyPrint = true };
-                    d["menu"].ToJson(w);
+                    JsonWriter writer = new JsonWriter { PrettyPrint = true };
+                    reply["menu"].ToJson(writer);
                     //LitJson把中文写成\uXXXX，还原成汉字便于编辑
-                    this.textBox1.Text = Regex.Replace(w.ToString().Trim(), @"\\u([0-9a-fA-F]{4})", m => Convert.ToInt32(m.Groups[1].Value, 16) < 128 ? m.Value : ((char)Convert.ToInt32(m.Groups[1].Value, 16)).ToString()).Replace("\n", "\r\n");
+                    this.textBox1.Text = Regex.Replace(writer.ToString().Trim(), @"\\u([0-9a-fA-F]{4})", m => Convert.ToInt32(m.Groups[1].Value, 16) < 128 ? m.Value : ((char)Convert.ToInt32(m.Groups[1].Value, 16)).ToString()).Replace("\n", "\r\n");
                 }
                 else
                 {
-                    MessageBox.Show("读取菜单失败：" + d["errcode"] + " " + d["errmsg"]);
+                    MessageBox.Show("读取菜单失败：" + reply["errcode"] + " " + reply["errmsg"]);
                 }
             }
             catch (Exception ex)
@@ -51,14 +51,14 @@ namespace WindowsFormsApplication1
             try
             {
                 WebClient client = new WebClient { Encoding = Encoding.UTF8 };
-                JsonData d = JsonMapper.ToObject(client.UploadString(json.api_url + "/cgi-bin/menu/create?access_token=" + json.get_token(), this.textBox1.Text));
-                if (d["errcode"].ToString() == "0")
+                JsonData reply = JsonMapper.ToObject(client.UploadString(json.api_url + "/cgi-bin/menu/create?access_token=" + json.get_token(), this.textBox1.Text));
+                if (reply["errcode"].ToString() == "0")
                 {
                     MessageBox.Show("菜单发布成功！");
                 }
                 else
                 {
-                    MessageBox.Show("菜单发布失败：" + d["errcode"] + " " + d["errmsg"]);
+                    MessageBox.Show("菜单发布失败：" + reply["errcode"] + " " + reply["errmsg"]);
                 }
             }
             catch (Exception ex)
