@@ -38,11 +38,9 @@ namespace WindowsFormsApplication1
         private void button1_Click(object sender, EventArgs e)
         {
             if (label_name.Text == string.Empty) return;
-            SqlParameter name = new SqlParameter("@name", label_name.Text);
-            DBoperate.sqloperate("update teacher set type=@type,type2=@type2,password=@pwd where name=@name", name,
+            DBoperate.sqloperate("update teacher set type=@type,type2=@type2,password=@pwd where name=@name", new SqlParameter("@name", label_name.Text),
                 new SqlParameter("@type", comboBox_type.Text), new SqlParameter("@type2", comboBox_type2.Text), new SqlParameter("@pwd", textBox_pwd.Text));
-            SqlParameter[] mail = { new SqlParameter("@name", label_name.Text), new SqlParameter("@mail", textBox_mail.Text.Trim()), new SqlParameter("@tel", textBox_tel.Text.Trim()) };
-            if (DBoperate.sqloperate("update teacher_mail set mail=@mail,tel=@tel where teachername=@name", mail) == 0)
+            if (DBoperate.sqloperate("update teacher_mail set mail=@mail,tel=@tel where teachername=@name", new SqlParameter("@name", label_name.Text), new SqlParameter("@mail", textBox_mail.Text.Trim()), new SqlParameter("@tel", textBox_tel.Text.Trim())) == 0)
             {
                 DBoperate.sqloperate("insert into teacher_mail(teachername,mail,tel) values(@name,@mail,@tel)",
                     new SqlParameter("@name", label_name.Text), new SqlParameter("@mail", textBox_mail.Text.Trim()), new SqlParameter("@tel", textBox_tel.Text.Trim()));
