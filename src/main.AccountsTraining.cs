@@ -68,8 +68,7 @@ namespace WindowsFormsApplication1
                         SqlTransaction tran = conn.BeginTransaction();
                         try
                         {
-                            string pinyin = string.Empty;
-                            pinyin = CheckClass.inputcheck.Getpy2(textBox15.Text.Trim().ToString());
+                            string pinyin = CheckClass.inputcheck.Getpy2(textBox15.Text.Trim());
                             // student_base is the only table that gets the pinyin, editor and
                             // modify time; the others change only the name column.
                             string sql = "update student_base set name='" + newname + "',lastmodifyer='" + sql_str(teachername) + "',last_modify_time='" + DateTime.Now + "',pinyin='" + sql_str(pinyin) + "' where name='" + oldname + "'";
@@ -109,7 +108,7 @@ namespace WindowsFormsApplication1
                          
                             // The grid is refreshed with the raw new name, not the escaped one,
                             // since it matches against displayed values.
-                            datagridview_rowupdata(textBox15.Text.Trim().ToString());
+                            datagridview_rowupdata(textBox15.Text.Trim());
                             datagridview_cellselect_rowselect();
                         }
                         catch (Exception ex)
@@ -324,7 +323,7 @@ namespace WindowsFormsApplication1
             string mysql_0 = mysql ;
             if (textBox18.Text != string.Empty)
             {
-                mysql_0 = mysql + " and (pinyin Like '" + sql_str(textBox18.Text.ToString().Trim()) + "%' or name Like '%" + sql_str(textBox18.Text.ToString().Trim()) + "%')";
+                mysql_0 = mysql + " and (pinyin Like '" + sql_str(textBox18.Text.Trim()) + "%' or name Like '%" + sql_str(textBox18.Text.Trim()) + "%')";
             }
             dataGridView1_chaxun(mysql_0, mysql_px);
         }
@@ -614,17 +613,17 @@ namespace WindowsFormsApplication1
                         {
                             string str = sql_str(this.selectedContents[i]);
                             string s = "delete from student_base where name='" + str + "'";
-                            DataClass.DBoperate.sqloperate(s.ToString());
+                            DataClass.DBoperate.sqloperate(s);
                             s = "delete from student_huifang where name='" + str + "'";
-                            DataClass.DBoperate.sqloperate(s.ToString());
+                            DataClass.DBoperate.sqloperate(s);
                             s = "delete from student_WAhuifang where name='" + str + "'";
-                            DataClass.DBoperate.sqloperate(s.ToString());
+                            DataClass.DBoperate.sqloperate(s);
                             s = "delete from student_hetong where name='" + str + "'";
-                            DataClass.DBoperate.sqloperate(s.ToString());
+                            DataClass.DBoperate.sqloperate(s);
                             s = "delete from student_filedir where student='" + str + "'";
-                            DataClass.DBoperate.sqloperate(s.ToString());
+                            DataClass.DBoperate.sqloperate(s);
                             s = "delete from student_mianqian where name='" + str + "'";
-                            DataClass.DBoperate.sqloperate(s.ToString());
+                            DataClass.DBoperate.sqloperate(s);
                             // The other tables the rename carries, so a later student of the same name starts empty.
                             foreach (string biao in new[] { "student_fee", "student_jingwai", "student_qianzheng", "student_account", "student_tixing", "student_total_fee", "student_school_add", "student_tuijian", "px_fee", "px_huifang", "student_wenshu", "student_zhufang" })
                                 DataClass.DBoperate.sqloperate("delete from " + biao + " where name=@name", new SqlParameter("@name", this.selectedContents[i]));
@@ -726,12 +725,12 @@ namespace WindowsFormsApplication1
             {
                 paixu form_qy = new paixu();
                 form_qy.ShowDialog();
-                DataTable sff = datagridview_click.DataSource as DataTable;
+                DataTable dt = datagridview_click.DataSource as DataTable;
 
                 string paixu_str = string.Empty;
                 // paixu numbers the columns in mysql's order; the unsigned list orders them
                 // differently, so each number is taken to its column name (2 is the type column).
-                string[] lie = { "姓名", "出国时间", sff.Columns[2].ColumnName, "咨询老师", "文案老师", "服务类型", "院校类型", "授课语言", "来源", "录入日期", "录入老师", "境内签约时间", "最后修改" };
+                string[] lie = { "姓名", "出国时间", dt.Columns[2].ColumnName, "咨询老师", "文案老师", "服务类型", "院校类型", "授课语言", "来源", "录入日期", "录入老师", "境内签约时间", "最后修改" };
                 // A value of -1 means the level was not chosen. The paixu dialog is expected to
                 // set these shared fields before it closes.
                 if (paixu_lie1 > -1)
@@ -750,8 +749,8 @@ namespace WindowsFormsApplication1
                 }
              // An empty string clears any existing sort. The column names are inserted without
              // brackets, so names containing spaces would break the expression.
-             sff.DefaultView.Sort = paixu_str;
-            datagridview_click.DataSource = sff;
+             dt.DefaultView.Sort = paixu_str;
+            datagridview_click.DataSource = dt;
             // The levels are reset so the next custom sort starts with nothing selected.
             paixu_lie1 = -1;
             paixu_lie2 = -1;
