@@ -109,11 +109,11 @@ namespace WindowsFormsApplication1
 
             // Moves the caret five characters from the start of the new document and types the
             // name there. The template's name slot must stay at that offset.
+            object count;
             object unit;
-            object extend;
-            extend = Microsoft.Office.Interop.Word.WdUnits.wdCharacter;
-            unit = 5;
-            wordApp.Selection.MoveRight(ref extend, ref unit, ref optionalValue);
+            unit = Microsoft.Office.Interop.Word.WdUnits.wdCharacter;
+            count = 5;
+            wordApp.Selection.MoveRight(ref unit, ref count, ref optionalValue);
             wordApp.Selection.TypeText(stu_name);
 
            
@@ -302,11 +302,11 @@ namespace WindowsFormsApplication1
             object optionalValue = Missing.Value;
             doc = wordApp.Documents.Add(ref filePath, ref optionalValue, ref optionalValue, ref optionalValue);
 
+            object count;
             object unit;
-            object extend;
-            extend = Microsoft.Office.Interop.Word.WdUnits.wdCharacter;
-            unit = 5;
-            wordApp.Selection.MoveRight(ref extend, ref unit, ref optionalValue);
+            unit = Microsoft.Office.Interop.Word.WdUnits.wdCharacter;
+            count = 5;
+            wordApp.Selection.MoveRight(ref unit, ref count, ref optionalValue);
             wordApp.Selection.TypeText(stu_name);
 
 
@@ -587,8 +587,7 @@ namespace WindowsFormsApplication1
             {
                 // Opens the QQ chat through the tencent: URL protocol. This only works where a
                 // handler for that protocol is registered.
-                string wangzhi = @"tencent://message/?Menu=yes&uin=" + textBox_QQ.Text;
-                Process.Start(wangzhi);
+                Process.Start(@"tencent://message/?Menu=yes&uin=" + textBox_QQ.Text);
             }
             else
             {
@@ -713,7 +712,7 @@ namespace WindowsFormsApplication1
             if (huifang_day > 0)//避免在获取回访期间取消
             {
                 string stu_name_date;
-                string abc;
+                string sql;
                 DateTime d2 = DateTime.Now;
                 // Only the grid on the selected tab is scanned. tabPage8 checks consultations in
                 // student_huifang, and tabPage7 checks signed students in student_WAhuifang.
@@ -733,8 +732,8 @@ namespace WindowsFormsApplication1
                             if (dataGridView_noqianyue.Rows[rointo].Cells[2].Value.ToString().Trim() != "5不合格" && dataGridView_noqianyue.Rows[rointo].Cells[2].Value.ToString().Trim() != "4长期")
                             {
                                 stu_name_date = dataGridView_noqianyue.Rows[rointo].Cells[0].Value.ToString().Trim();
-                                abc = "select max(time) from student_huifang where name='" + sql_str(stu_name_date) + "'";
-                                DataSet ds_stu_date = DataClass.DBoperate.getdataset(abc);
+                                sql = "select max(time) from student_huifang where name='" + sql_str(stu_name_date) + "'";
+                                DataSet ds_stu_date = DataClass.DBoperate.getdataset(sql);
                                 ds_stu_date.Dispose();
                                 if (ds_stu_date.Tables.Count != 0)
                                 {
@@ -786,8 +785,8 @@ namespace WindowsFormsApplication1
                             if (dataGridView_qianyue.Rows[rointo].Cells[2].Value.ToString().Trim() == "已签约")
                             {
                                 stu_name_date = dataGridView_qianyue.Rows[rointo].Cells[0].Value.ToString().Trim();
-                                abc = "select max(time) from student_WAhuifang where name='" + sql_str(stu_name_date) + "'";
-                                DataSet ds_stu_date = DataClass.DBoperate.getdataset(abc);
+                                sql = "select max(time) from student_WAhuifang where name='" + sql_str(stu_name_date) + "'";
+                                DataSet ds_stu_date = DataClass.DBoperate.getdataset(sql);
                                 ds_stu_date.Dispose();
                                 if (ds_stu_date.Tables.Count != 0)
                                 {
