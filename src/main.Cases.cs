@@ -455,12 +455,12 @@ namespace WindowsFormsApplication1
             {
                 // The trimmed text is matched as a substring in any of the phone, QQ, email and
                 // WeChat columns.
-                mysqlnow = mysql + " and (dianhua Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or jiazhangdianhua Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or qq Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or email Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) + 
-                             "%' or jiazhangdianhua2 Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +
-                             "%' or wechat Like '%" + sql_str(textBox_lxcx.Text.ToString().Trim()) +"%')";
+                mysqlnow = mysql + " and (dianhua Like '%" + sql_str(textBox_lxcx.Text.Trim()) +
+                             "%' or jiazhangdianhua Like '%" + sql_str(textBox_lxcx.Text.Trim()) +
+                             "%' or qq Like '%" + sql_str(textBox_lxcx.Text.Trim()) +
+                             "%' or email Like '%" + sql_str(textBox_lxcx.Text.Trim()) + 
+                             "%' or jiazhangdianhua2 Like '%" + sql_str(textBox_lxcx.Text.Trim()) +
+                             "%' or wechat Like '%" + sql_str(textBox_lxcx.Text.Trim()) +"%')";
             }
 
             dataGridView1_chaxun(mysqlnow,mysql_px);
@@ -475,20 +475,20 @@ namespace WindowsFormsApplication1
             {
                 // The text is matched as a substring against all five intended schools and
                 // programmes, plus the high school, university, master's and remarks columns.
-                mysqlnow = mysql + " and (yixiangxuexiao1 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao2 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao3 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                              "%' or yixiang_zhuanye1 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiang_zhuanye2 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiang_zhuanye3 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or gaozhong Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) + 
-                             "%' or daxue Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or beizhu Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or shuoshi Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao4 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiangxuexiao5 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%'or yixiang_zhuanye4 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) +
-                             "%' or yixiang_zhuanye5 Like '%" + sql_str(textBox_schoolcx.Text.ToString().Trim()) + "%')";
+                mysqlnow = mysql + " and (yixiangxuexiao1 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiangxuexiao2 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiangxuexiao3 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                              "%' or yixiang_zhuanye1 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiang_zhuanye2 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiang_zhuanye3 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or gaozhong Like '%" + sql_str(textBox_schoolcx.Text.Trim()) + 
+                             "%' or daxue Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or beizhu Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or shuoshi Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiangxuexiao4 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiangxuexiao5 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%'or yixiang_zhuanye4 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) +
+                             "%' or yixiang_zhuanye5 Like '%" + sql_str(textBox_schoolcx.Text.Trim()) + "%')";
             }
 
             dataGridView1_chaxun(mysqlnow,mysql_px);
