@@ -140,9 +140,9 @@ namespace WindowsFormsApplication1
 
                 }
             }
-            catch (Exception exo1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exo1.Message);
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -356,11 +356,11 @@ namespace WindowsFormsApplication1
 
         private void 面签申请查看ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            mianqian_view menu = new mianqian_view();
+            mianqian_view f = new mianqian_view();
             mianqian_view.tea_name = teachername;
             mianqian_view.tea_type = teachertype;
             mianqian_view.tea_type2 = teachertype2;
-            menu.ShowDialog();
+            f.ShowDialog();
         }
 
         private void comboBox_dl_SelectedIndexChanged(object sender, EventArgs e)
@@ -370,9 +370,9 @@ namespace WindowsFormsApplication1
             // the base query and quotes are doubled for the SQL literal.
             if (str_daili != string.Empty && str_daili.Length> 1)
             {                 
-                string daili = mysql;
-				daili = daili + " and laiyuan1='" + str_daili.Replace("'", "''") + "'";
-				dataGridView1_chaxun(daili, mysql_px);
+                string sql_daili = mysql;
+				sql_daili = sql_daili + " and laiyuan1='" + str_daili.Replace("'", "''") + "'";
+				dataGridView1_chaxun(sql_daili, mysql_px);
             }
         }
 
@@ -403,14 +403,14 @@ namespace WindowsFormsApplication1
             {
                 string sqlstr = "select daili_name from student_daili where daili_father='" + this.comboBox_dlfather.Text.Replace("'", "''") + "'";
                 SqlDataReader dr = DBoperate.getreader(sqlstr);
-                string str_1 = string.Empty;
+                string daili_name = string.Empty;
                 this.comboBox_dl.Items.Clear();
                 while (dr.Read())
                 {
                     // A null agent name is added as an empty entry rather than skipped.
-                    str_1 = dr.IsDBNull(0) ? "" : dr.GetString(0);
+                    daili_name = dr.IsDBNull(0) ? "" : dr.GetString(0);
                     this.comboBox_dl.Items.AddRange(new object[] {
-															  str_1});
+															  daili_name});
                     
                 }
                 dr.Dispose();
@@ -524,7 +524,7 @@ namespace WindowsFormsApplication1
             name_chaxun f = new name_chaxun();
             name_chaxun.stu_name = textBox18.Text.Trim();
             // The pinyin search is prefix-only while the name search matches anywhere in the name.
-            name_chaxun.sqlstr = mysql + " and (pinyin Like '" + this.textBox18.Text.ToString().Trim().Replace("'", "''") + "%' or name Like '%" + this.textBox18.Text.ToString().Trim().Replace("'", "''") + "%')";
+            name_chaxun.sqlstr = mysql + " and (pinyin Like '" + this.textBox18.Text.Trim().Replace("'", "''") + "%' or name Like '%" + this.textBox18.Text.Trim().Replace("'", "''") + "%')";
             f.ShowDialog();
         }
 
