@@ -128,13 +128,13 @@ namespace WindowsFormsApplication1
             this.comboBox_tea.Items.Clear();
             string sql = "select tea_name from mianqian_teacher where type='" + sql_str(comboBox_teatype.Text) + "'";
             SqlDataReader reader = DBoperate.getreader(sql);
-            string str = string.Empty;
+            string tea_name = string.Empty;
             while (reader.Read())
             {
                 // A null teacher name becomes an empty entry rather than failing GetString.
-                str = reader.IsDBNull(0) ? "" : reader.GetString(0);
+                tea_name = reader.IsDBNull(0) ? "" : reader.GetString(0);
                 comboBox_tea.Items.AddRange(new object[] {
-                        str});
+                        tea_name});
             }
             reader.Dispose();
         }
@@ -173,43 +173,40 @@ namespace WindowsFormsApplication1
 
                 string wx_result = string.Empty;
                 string wx_con = string.Empty;
-                string ymd = this.dateTimePicker1.Text;
                 // The picker's custom format "yyyy-MM-dd dddd tt HH:mm" puts date, weekday, AM/PM
-                // marker and time in four space-separated parts; the insert reads a[0] to a[3]
+                // marker and time in four space-separated parts; the insert reads time_parts[0] to time_parts[3]
                 // from that split, so changing the format or a culture whose markers contain
                 // spaces shifts or drops columns.
-                string[] a = ymd.Split(' ');
-                string sqlnoset = "insert into mianqian_paike(id,time,time_date,time_week,time_apm,time_time,zhongwaijiao,teacher,shichang,online,shuoming) values('" + id + "','" + this.dateTimePicker1.Text + "','" + a[0] + "','" + a[1] + "','" + a[2] + "','" + a[3] + "','" + sql_str(comboBox_teatype.Text) + "','" + sql_str(comboBox_tea.Text) + "','" + sql_str(comboBox_time.Text) + "','" + sql_str(comboBox_online.Text) + "','" + sql_str(textBox_shuoming.Text) + "')";
+                string[] time_parts = this.dateTimePicker1.Text.Split(' ');
+                string sqlnoset = "insert into mianqian_paike(id,time,time_date,time_week,time_apm,time_time,zhongwaijiao,teacher,shichang,online,shuoming) values('" + id + "','" + this.dateTimePicker1.Text + "','" + time_parts[0] + "','" + time_parts[1] + "','" + time_parts[2] + "','" + time_parts[3] + "','" + sql_str(comboBox_teatype.Text) + "','" + sql_str(comboBox_tea.Text) + "','" + sql_str(comboBox_time.Text) + "','" + sql_str(comboBox_online.Text) + "','" + sql_str(textBox_shuoming.Text) + "')";
                 try
                 {
                     DBoperate.sqloperate(sqlnoset);
                     // The done-hour columns are recomputed from the bookings after the insert, so
                     // the new row is counted; running these before the insert would leave the
                     // totals one lesson short.
-                    string a1 = "update student_mianqian set zj_hour_done='" + mianqian_hour.zj_done_tour(id) + "' where id='" + id + "'";
-                    DBoperate.sqloperate(a1);
-                    string a2 = "update student_mianqian set wj_hour_done='" + mianqian_hour.wj_done_tour(id) + "' where id='" + id + "'";
-                    DBoperate.sqloperate(a2);
+                    DBoperate.sqloperate("update student_mianqian set zj_hour_done='" + mianqian_hour.zj_done_tour(id) + "' where id='" + id + "'");
+                    DBoperate.sqloperate("update student_mianqian set wj_hour_done='" + mianqian_hour.wj_done_tour(id) + "' where id='" + id + "'");
                     // Every WeChat account whose phone matches a student with this name gets a
                     // message; with several matches wx_result and wx_con hold only the last send.
                     string sql1 = "select wx_login.openid from wx_login inner join student_base on wx_login.phone=student_base.dianhua where student_base.name='" + sql_str(textBox_name.Text) + "'";
                     SqlDataReader reader1 = DBoperate.getreader(sql1);
-                    string from = string.Empty;
+                    string openid = string.Empty;
                     while (reader1.Read())
                     {
-                        from = reader1.IsDBNull(0) ? "" : reader1.GetString(0);
-                        if (from.Length > 0)
+                        openid = reader1.IsDBNull(0) ? "" : reader1.GetString(0);
+                        if (openid.Length > 0)
                         {
-                            string name = textBox_name.Text + ",您的课程已安排：" ;
+                            string greeting = textBox_name.Text + ",您的课程已安排：" ;
                             string tea = comboBox_tea.Text;
                             string pxlx = comboBox_online.Text + comboBox_teatype.Text;
                             string sj = dateTimePicker1.Text;
-                            string time = "请您提前5分钟做好准备！";
+                            string reminder = "请您提前5分钟做好准备！";
                             string template = "YOUR_TEMPLATE_ID";
                             string url = string.Empty;
 
-                            wx_con = name+sj+tea+pxlx+time;
-                            wx_result = wechat_xiaoxi.paike_xiaoxi(from, template, url, name, tea, pxlx, sj, time);
+                            wx_con = greeting+sj+tea+pxlx+reminder;
+                            wx_result = wechat_xiaoxi.paike_xiaoxi(openid, template, url, greeting, tea, pxlx, sj, reminder);
                         }
                     }
                     reader1.Dispose();
@@ -220,8 +217,7 @@ namespace WindowsFormsApplication1
                         xiaoxi_back json_back = json.StringToObject<xiaoxi_back>(wx_result);
                         // The msgid from the reply is stored as the record id, tying the log row
                         // to the sent message.
-                        string ckx = "insert into wx_xiaoxi_list(teacher,stu_name,datetime,xiaoxi_neirong,id) values('" + sql_str(main.teachername) + "','" + sql_str(textBox_name.Text) + "',(select getdate()),'" + sql_str(wx_con) + "','" + sql_str(json_back.msgid) + "')";
-                        DBoperate.sqloperate(ckx.ToString());
+                        DBoperate.sqloperate("insert into wx_xiaoxi_list(teacher,stu_name,datetime,xiaoxi_neirong,id) values('" + sql_str(main.teachername) + "','" + sql_str(textBox_name.Text) + "',(select getdate()),'" + sql_str(wx_con) + "','" + sql_str(json_back.msgid) + "')");
                         MessageBox.Show("排课成功！服务号已向学生发送排课通知！");
                     }
                     else
@@ -247,24 +243,24 @@ namespace WindowsFormsApplication1
         /// </summary>
         public class xiaoxi_back
         {
-            private string bx;
+            private string errcode_value;
             public string errcode
             {
-                get { return bx; }
-                set { bx = value; }
+                get { return errcode_value; }
+                set { errcode_value = value; }
             }
-            private string bz;
+            private string errmsg_value;
             public string errmsg
             {
-                get { return bz; }
-                set { bz = value; }
+                get { return errmsg_value; }
+                set { errmsg_value = value; }
             }
 
-            private string ca;
+            private string msgid_value;
             public string msgid
             {
-                get { return ca; }
-                set { ca = value; }
+                get { return msgid_value; }
+                set { msgid_value = value; }
             }
 
         }
@@ -721,8 +717,7 @@ namespace WindowsFormsApplication1
             this.comboBox_online.DrawMode = DrawMode.OwnerDrawVariable;
             this.comboBox_online.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBox_online.FormattingEnabled = true;
-            object[] items = new object[] { "线上", "面授" };
-            this.comboBox_online.Items.AddRange(items);
+            this.comboBox_online.Items.AddRange(new object[] { "线上", "面授" });
             this.comboBox_online.Location = new Point(0x1b2, 0x55);
             this.comboBox_online.Name = "comboBox_online";
             this.comboBox_online.Size = new Size(90, 0x18);
@@ -751,8 +746,7 @@ namespace WindowsFormsApplication1
             this.comboBox_teatype.DrawMode = DrawMode.OwnerDrawVariable;
             this.comboBox_teatype.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBox_teatype.FormattingEnabled = true;
-            object[] objArray2 = new object[] { "中教", "外教" };
-            this.comboBox_teatype.Items.AddRange(objArray2);
+            this.comboBox_teatype.Items.AddRange(new object[] { "中教", "外教" });
             this.comboBox_teatype.Location = new Point(0x5c, 0x55);
             this.comboBox_teatype.Name = "comboBox_teatype";
             this.comboBox_teatype.Size = new Size(90, 0x18);
@@ -774,8 +768,7 @@ namespace WindowsFormsApplication1
             this.comboBox_time.DrawMode = DrawMode.OwnerDrawVariable;
             this.comboBox_time.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBox_time.FormattingEnabled = true;
-            object[] objArray3 = new object[] { "0.5", "1.0", "1.5", "2.0", "2.5", "3.0", "3.5", "4.0", "4.5", "5.0", "5.5", "6.0", "6.5", "7.0", "7.5", "8.0", "8.5", "9.0", "9.5", "10.0" };
-            this.comboBox_time.Items.AddRange(objArray3);
+            this.comboBox_time.Items.AddRange(new object[] { "0.5", "1.0", "1.5", "2.0", "2.5", "3.0", "3.5", "4.0", "4.5", "5.0", "5.5", "6.0", "6.5", "7.0", "7.5", "8.0", "8.5", "9.0", "9.5", "10.0" });
             this.comboBox_time.Location = new Point(0x1b2, 0x22);
             this.comboBox_time.Name = "comboBox_time";
             this.comboBox_time.Size = new Size(90, 0x18);
