@@ -110,11 +110,10 @@ namespace WindowsFormsApplication1
                             // The first approver is stored as the current approver (sp_dqspr), so
                             // the request starts at level one.
                             insertsp.Insert(insertsp.Length - 1, ",'" + sql_str(sp1) + "'");
-                            int tem1 = 0;
                             // No levels are finished yet, so sp_done_num starts at 0.
-                            insertsp.Insert(insertsp.Length - 1, ",'" + tem1 + "'");
+                            insertsp.Insert(insertsp.Length - 1, ",'0'");
                             DBoperate.sqloperate(insertsp.ToString());
-                            int ii = 0;
+                            int new_sp_num = 0;
                             string sqltxt1 = string.Empty;
                             string selecttxt1 = "select sp_num from teacher where name='" + sql_str(sp1) + "'";
                             SqlDataReader dr = DBoperate.getreader(selecttxt1);
@@ -123,8 +122,8 @@ namespace WindowsFormsApplication1
                                 // A null pending count counts as 0, so the first request gives 1.
                                 // Every teacher row with a matching name gets its own count plus
                                 // one.
-                                ii = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
-                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + sql_str(sp1) + "'";
+                                new_sp_num = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
+                                sqltxt1 = "update teacher set sp_num='" + new_sp_num + "' where name='" + sql_str(sp1) + "'";
                                 DBoperate.sqloperate(sqltxt1);
                             }
                             dr.Close();
@@ -132,8 +131,8 @@ namespace WindowsFormsApplication1
                             dr = DBoperate.getreader(selecttxt1);
                             while (dr.Read())
                             {
-                                ii = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
-                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + sql_str(sp2) + "'";
+                                new_sp_num = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
+                                sqltxt1 = "update teacher set sp_num='" + new_sp_num + "' where name='" + sql_str(sp2) + "'";
                                 DBoperate.sqloperate(sqltxt1);
                             }
                             dr.Close();
@@ -141,8 +140,8 @@ namespace WindowsFormsApplication1
                             dr = DBoperate.getreader(selecttxt1);
                             while (dr.Read())
                             {
-                                ii = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
-                                sqltxt1 = "update teacher set sp_num='" + ii + "' where name='" + sql_str(sp3) + "'";
+                                new_sp_num = Convert.ToInt32(dr.IsDBNull(0) ? 0 : dr.GetValue(0)) + 1;
+                                sqltxt1 = "update teacher set sp_num='" + new_sp_num + "' where name='" + sql_str(sp3) + "'";
                                 DBoperate.sqloperate(sqltxt1);
                             }
                             dr.Close();
@@ -415,8 +414,7 @@ namespace WindowsFormsApplication1
         private void shenpi_sq_Load(object sender, EventArgs e)
         {
             // Only types marked '行政' are offered. A null name becomes an empty item.
-            string autoText = "select sp_name from gl_spr where type='行政'";
-            SqlDataReader dr = DBoperate.getreader(autoText);
+            SqlDataReader dr = DBoperate.getreader("select sp_name from gl_spr where type='行政'");
             string sp_name = string.Empty;
 
             while (dr.Read())
