@@ -241,8 +241,7 @@ namespace WindowsFormsApplication1
 
                     // The chosen agent is also copied to the student's base record. fee_Load falls
                     // back to that record when no fee row exists.
-                    String sql3 = "update student_base set laiyuan1='" + sql_str(daili.Text.Trim()) + "' where name='" + sql_str(stu_name) + "'";
-                    DBoperate.sqloperate(sql3);
+                    DBoperate.sqloperate("update student_base set laiyuan1='" + sql_str(daili.Text.Trim()) + "' where name='" + sql_str(stu_name) + "'");
 
                     MessageBox.Show("缴费信息记录成功！");
                     // The saved totals are handed to main through its static fields before the
