@@ -38,7 +38,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
 fi
 echo "database services up: MariaDB (socket /run/mysqld/mysqld.sock) and SQL Server stand-in on 127.0.0.1:1433"
 
-# ---- file server stand-in (issue 6): FTP on 127.0.0.1:21 + HTTP on 127.0.0.1:80 over one folder ----
+# ---- file server stand-in: FTP on 127.0.0.1:21 + HTTP on 127.0.0.1:80 over one folder ----
 # stubs/ftp/serve.py (Debian python3-pyftpdlib + http.server); login and port match src/App.config appSettings.
 FTPROOT=/srv/xsgl-ftp
 mkdir -p "$FTPROOT/shenpi/moban"
@@ -50,7 +50,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/21) 2>/dev/null; then
 fi
 echo "file server up: ftp://127.0.0.1:21 and http://127.0.0.1:80 over $FTPROOT"
 
-# ---- WeChat API stand-in (issue 10): HTTP on 127.0.0.1:18080 (src/App.config appSettings wechat_api) ----
+# ---- WeChat API stand-in: HTTP on 127.0.0.1:18080 (src/App.config appSettings wechat_api) ----
 # stubs/wechat/server.py (python3 stdlib); appid/secret match the sys_set rows 微信appid / 微信secret in src/schema.sql.
 # What it received: GET http://127.0.0.1:18080/stub/received, or /tmp/xsgl-wechat/received.json.
 if ! (exec 3<>/dev/tcp/127.0.0.1/18080) 2>/dev/null; then
@@ -59,7 +59,7 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/18080) 2>/dev/null; then
 fi
 echo "WeChat API stand-in up: http://127.0.0.1:18080"
 
-# ---- SMTP stand-in (issue 5: mail) ----
+# ---- SMTP stand-in ----
 # Debian's python3-aiosmtpd, run by Debian's own python3; stores each message under /tmp/xsgl-mail/.
 if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
   mkdir -p /tmp/xsgl-mail
@@ -68,6 +68,6 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/2525) 2>/dev/null; then
 fi
 echo "SMTP stand-in on 127.0.0.1:2525 (mail stored in /tmp/xsgl-mail)"
 
-# ---- locale (issue 7): runs use LANG=zh_CN.UTF-8; without that locale generated Mono's default encoding is ASCII
+# ---- locale: runs use LANG=zh_CN.UTF-8; without that locale generated Mono's default encoding is ASCII
 # and FtpWebRequest sends Chinese folder/file names as '?'. Needs Debian `locales` (locale data for localedef). ----
 locale -a 2>/dev/null | grep -qix 'zh_CN.utf8' || localedef -i zh_CN -f UTF-8 zh_CN.UTF-8

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Issue 9: password, skins, teachers, system settings, distribution, feedback.</summary>
+    /// <summary>Password, skins, teachers, system settings, distribution, feedback.</summary>
     public class AdminTests
     {
         static void Teacher(string name, string type, string pwd, string tel = "")

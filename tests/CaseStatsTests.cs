@@ -11,7 +11,7 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace Tests
 {
-    /// <summary>Issue 8: admission/visa cases, follow-up check, follow-up and student-type statistics.</summary>
+    /// <summary>Admission/visa cases, follow-up check, follow-up and student-type statistics.</summary>
     public class CaseStatsTests
     {
         const string Stu = "案例测试甲_h7";

@@ -1,4 +1,4 @@
-// Issue 6: reminders, training / document / housing requests, administrative approvals, driven through the forms.
+// Reminders, training / document / housing requests, administrative approvals, driven through the forms.
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Student list (issue 12, first bullet): tabs, status, search boxes, filters, colouring, custom sort.</summary>
+    /// <summary>Student list: tabs, status, search boxes, filters, colouring, custom sort.</summary>
     public class StudentListTests
     {
         static readonly string[] grids = { "dataGridView_noqianyue", "dataGridView_qianyue", "dataGridView_dx", "dataGridView_mianqian", "dataGridView_px", "dataGridView_jw" };

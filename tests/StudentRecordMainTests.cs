@@ -1,4 +1,4 @@
-// Issue 12: student record, follow-up logs, fees and training, reminders and start-up, driven through main's own controls.
+// Student record, follow-up logs, fees and training, reminders and start-up, driven through main's own controls.
 using System;
 using System.Diagnostics;
 using System.IO;

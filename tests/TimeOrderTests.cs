@@ -1,4 +1,4 @@
-// Issue 15: times are datetime, so newest-first lists and the last follow-up come out in time order (the signed student: SigningMailTests).
+// Times are datetime, so newest-first lists and the last follow-up come out in time order (the signed student: SigningMailTests).
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Issue 10: WeChat service account (token, template messages, menu, users, message log) against stubs/wechat.
+// WeChat service account (token, template messages, menu, users, message log) against stubs/wechat.
 using System.Configuration;
 using System.IO;
 using System.Linq;
