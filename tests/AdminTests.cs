@@ -50,8 +50,8 @@ namespace Tests
         {
             foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>())
             {
-                ToolStripMenuItem f = i.Text == text ? i : Menu(i.DropDownItems, text);
-                if (f != null) return f;
+                ToolStripMenuItem found = i.Text == text ? i : Menu(i.DropDownItems, text);
+                if (found != null) return found;
             }
             return null;
         }

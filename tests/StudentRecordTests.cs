@@ -29,10 +29,10 @@ namespace Tests
             return Ui.Sql("select " + col + " from student_base where name='" + name + "'").Rows[0][0].ToString();
         }
 
-        static void AddStudent(string name, string more, string vals)
+        static void AddStudent(string name, string cols, string vals)
         {
             Ui.Sql("delete from student_base where name='" + name + "'");
-            Ui.Sql("insert into student_base(name,kehuleixing,qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue,last_modify_time" + more + ") values('" + name + "','2普通','未签约','未签约','未签约','未签约','未签约','2030/1/1 10:00:00'" + vals + ")");
+            Ui.Sql("insert into student_base(name,kehuleixing,qianyue,jingwai,mq_qianyue,px_qianyue,dx_qianyue,last_modify_time" + cols + ") values('" + name + "','2普通','未签约','未签约','未签约','未签约','未签约','2030/1/1 10:00:00'" + vals + ")");
         }
 
         static void Select(main m, string name)
