@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Issue 9: password, skins, teachers, system settings, distribution, feedback.</summary>
+    /// <summary>Password, skins, teachers, system settings, distribution, feedback.</summary>
     public class AdminTests
     {
         static void Teacher(string name, string type, string pwd, string tel = "")
@@ -50,8 +50,8 @@ namespace Tests
         {
             foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>())
             {
-                ToolStripMenuItem f = i.Text == text ? i : Menu(i.DropDownItems, text);
-                if (f != null) return f;
+                ToolStripMenuItem found = i.Text == text ? i : Menu(i.DropDownItems, text);
+                if (found != null) return found;
             }
             return null;
         }
