@@ -10,10 +10,10 @@ using WindowsFormsApplication1.PublicClass;
 
 namespace WindowsFormsApplication1
 {
-    //写邮件发给 recevie 中的收件人；并提供经系统邮箱发信的静态方法
+    //写邮件发给 receive 中的收件人；并提供经系统邮箱发信的静态方法
     public partial class mail : Form
     {
-        public static string[] recevie;
+        public static string[] receive;
 
         public mail()
         {
@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
 
         private void mail_Load(object sender, EventArgs e)
         {
-            textBox_to.Text = recevie == null ? "" : string.Join(";", recevie);
+            textBox_to.Text = receive == null ? "" : string.Join(";", receive);
         }
 
         private void button1_Click(object sender, EventArgs e)//发送

@@ -232,7 +232,7 @@ namespace WindowsFormsApplication1
         {
             // The timer is stopped before exiting so its tick does not run against a form that is
             // being torn down.
-            t.Stop();
+            tixing_timer.Stop();
             Application.Exit();
             Dispose();
             Close();
@@ -350,7 +350,7 @@ namespace WindowsFormsApplication1
                 qianyue.stu_name = stu_name;
                 qianyue.stu_name_all = new string[0];
                 frm.ShowDialog();
-                // Runs after the modal dialog closes, so the qianyue_1/2/3 values it reads are the
+                // Runs after the modal dialog closes, so the qianyue_change/2/3 values it reads are the
                 // ones the dialog left.
                 qianyue_changeselect();
             }
@@ -363,27 +363,27 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void qianyue_changeselect()//更改签约后的相关设置
         {
-            if (qianyue_1 == "没改")//没改变签约状态
+            if (qianyue_change == "没改")//没改变签约状态
             {
                 datagridview_cellselect_rowselect();
             }
             else//改变签约状态 
             {
-                if (qianyue_1 == "未签约")
+                if (qianyue_change == "未签约")
                 { tabControl2.SelectedIndex = 0; }
-                if (qianyue_1 == "已改" && qianyue_2 == "留学")
+                if (qianyue_change == "已改" && qianyue_type == "留学")
                 { tabControl2.SelectedIndex = 1; }
-                if (qianyue_1 == "已改" && qianyue_2 == "培训")
+                if (qianyue_change == "已改" && qianyue_type == "培训")
                 { tabControl2.SelectedIndex = 4; }
-                if (qianyue_1 == "已改" && qianyue_2 == "面签")
+                if (qianyue_change == "已改" && qianyue_type == "面签")
                 { tabControl2.SelectedIndex = 3; }
-                if (qianyue_1 == "已改" && qianyue_2 == "境外")
+                if (qianyue_change == "已改" && qianyue_type == "境外")
                 { tabControl2.SelectedIndex = 5; }
-                if (qianyue_1 == "已改" && qianyue_2 == "单项")
+                if (qianyue_change == "已改" && qianyue_type == "单项")
                 { tabControl2.SelectedIndex = 2;}
 
                 // An unknown or null status leaves the combo selection unchanged.
-                switch (qianyue_3)
+                switch (qianyue_state)
                 {
                     case "已签约":
                         comboBox1.SelectedIndex = 0;
@@ -403,7 +403,7 @@ namespace WindowsFormsApplication1
             // Only a study-abroad signing triggers supervisor assignment, and the supervisor is
             // picked from the teaching language; any other language leaves wazg empty and nothing
             // is assigned.
-            if ((qianyue_1 == "已改" && qianyue_2 == "留学"))//财务录入完成则启动文案分配
+            if ((qianyue_change == "已改" && qianyue_type == "留学"))//财务录入完成则启动文案分配
             {
                 string wazg = string.Empty;
                 if(textBox_shouke_type.Text=="英语")
@@ -489,7 +489,7 @@ namespace WindowsFormsApplication1
 
         private void button36_Click(object sender, EventArgs e)//退出
         {
-            t.Stop();
+            tixing_timer.Stop();
             Application.Exit();
             Close();
         }

@@ -214,7 +214,7 @@ namespace WindowsFormsApplication1
             f.ShowDialog();
             // The recipient list is emptied after the dialog closes so the next mail form starts
             // with no recipients.
-            mail.recevie = new string[] { };
+            mail.receive = new string[] { };
         }
 
         private void button13_Click_1(object sender, EventArgs e)
@@ -222,9 +222,9 @@ namespace WindowsFormsApplication1
             Form f = new mail();
             // Recipients are set after the form is built and before it is shown, so the form reads
             // them while the dialog is showing.
-            mail.recevie = new string[1] { textBox_email.Text };
+            mail.receive = new string[1] { textBox_email.Text };
             f.ShowDialog();
-            mail.recevie = new string[] { };
+            mail.receive = new string[] { };
         }
 
       
@@ -251,7 +251,7 @@ namespace WindowsFormsApplication1
         {
             // The timer is stopped before exiting so its handler does not run while the
             // application shuts down.
-            t.Stop();
+            tixing_timer.Stop();
             Application.Exit();
         }
 

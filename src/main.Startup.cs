@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
     public partial class main : Form
     {
         public string stu_name = string.Empty;
-        private System.Timers.Timer t = new System.Timers.Timer(20 * 60 * 1000);//间隔20分钟
+        private System.Timers.Timer tixing_timer = new System.Timers.Timer(20 * 60 * 1000);//间隔20分钟
         
         private System.ComponentModel.IContainer components = null;
         
@@ -234,18 +234,18 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
-            t.Elapsed += new System.Timers.ElapsedEventHandler(Timer_TimesUp);
+            tixing_timer.Elapsed += new System.Timers.ElapsedEventHandler(Timer_TimesUp);
             // The tick runs on this window's thread, where its dialogs and the counters belong.
-            t.SynchronizingObject = this;
-            t.AutoReset = true;
-            t.Enabled = true;
-            t.Start();
+            tixing_timer.SynchronizingObject = this;
+            tixing_timer.AutoReset = true;
+            tixing_timer.Enabled = true;
+            tixing_timer.Start();
         }
 
         public void Timer_TimesUp(object sender, System.Timers.ElapsedEventArgs e)
         {
             // No new tick while this one's questions and views are open; the count starts again after them.
-            t.Stop();
+            tixing_timer.Stop();
             string sqlstr = "select xx_num,sp_num,mq_num,ws_num,zf_num from teacher where name='" + sql_str(teachername) + "'";
             DataSet ds = DBoperate.getdataset(sqlstr);
             ds.Dispose();
@@ -306,7 +306,7 @@ namespace WindowsFormsApplication1
                     TX.ShowDialog();
                 }
             }
-            t.Start();
+            tixing_timer.Start();
         }
 
         /// <summary>

@@ -510,9 +510,9 @@ namespace WindowsFormsApplication1
         /// The three qianyue fields are static, so a value set from one form is visible to every
         /// other form for the life of the process. Each is null until set.
         /// </summary>
-        public static string qianyue_1;
-        public static string qianyue_2;
-        public static string qianyue_3;
+        public static string qianyue_change;
+        public static string qianyue_type;
+        public static string qianyue_state;
 
         /// <summary>
         /// Clean up any resources being used.

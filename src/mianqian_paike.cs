@@ -185,8 +185,8 @@ namespace WindowsFormsApplication1
                     // The done-hour columns are recomputed from the bookings after the insert, so
                     // the new row is counted; running these before the insert would leave the
                     // totals one lesson short.
-                    DBoperate.sqloperate("update student_mianqian set zj_hour_done='" + mianqian_hour.zj_done_tour(id) + "' where id='" + id + "'");
-                    DBoperate.sqloperate("update student_mianqian set wj_hour_done='" + mianqian_hour.wj_done_tour(id) + "' where id='" + id + "'");
+                    DBoperate.sqloperate("update student_mianqian set zj_hour_done='" + mianqian_hour.zj_done_hour(id) + "' where id='" + id + "'");
+                    DBoperate.sqloperate("update student_mianqian set wj_hour_done='" + mianqian_hour.wj_done_hour(id) + "' where id='" + id + "'");
                     // Every WeChat account whose phone matches a student with this name gets a
                     // message; with several matches wx_result and wx_con hold only the last send.
                     string sql1 = "select wx_login.openid from wx_login inner join student_base on wx_login.phone=student_base.dianhua where student_base.name='" + sql_str(textBox_name.Text) + "'";

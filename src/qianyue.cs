@@ -37,7 +37,7 @@ namespace WindowsFormsApplication1
 
         private void qianyue_Load(object sender, EventArgs e)
         {
-            main.qianyue_1 = "没改";
+            main.qianyue_change = "没改";
             string[] names = xuesheng();
             label_name.Text = names.Length == 1 ? names[0] : "共" + names.Length + "名学生";
             comboBox_type.SelectedIndex = 0;
@@ -70,9 +70,9 @@ namespace WindowsFormsApplication1
             }
             if (n > 0)
             {
-                main.qianyue_1 = zt == "未签约" ? "未签约" : "已改";
-                main.qianyue_2 = comboBox_type.Text;
-                main.qianyue_3 = zt;
+                main.qianyue_change = zt == "未签约" ? "未签约" : "已改";
+                main.qianyue_type = comboBox_type.Text;
+                main.qianyue_state = zt;
             }
             Close();
         }

@@ -112,7 +112,7 @@ namespace Tests
 
             Ui.Dialogs.Enqueue(f => Ui.Click(f, "button2"));//取消：没改
             Ui.Click(m, "button5");
-            Assert.Equal("没改", main.qianyue_1);
+            Assert.Equal("没改", main.qianyue_change);
             m.Dispose();
         }
 

@@ -18,7 +18,7 @@ namespace Tests
             Assert.Equal(DialogResult.OK, login.DialogResult);
             var m = new main();
             // main's reminder timer outlives the disposed window; at the end of the run Mono aborts its thread, which can hang the runner.
-            m.Disposed += delegate { ((System.Timers.Timer)typeof(main).GetField("t", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(m)).Dispose(); };
+            m.Disposed += delegate { ((System.Timers.Timer)typeof(main).GetField("tixing_timer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(m)).Dispose(); };
             m.Show();
             Ui.Pump();
             return m;

@@ -299,7 +299,7 @@ namespace Tests
             main.xx_num = main.sp_num = main.mq_num = main.ws_num = main.zf_num = 0;
             main m = StartTests.Login("记录测试师计时", "js123");
             Ui.Answer = DialogResult.Cancel;
-            ((System.Timers.Timer)typeof(main).GetField("t", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m)).Interval = 800;
+            ((System.Timers.Timer)typeof(main).GetField("tixing_timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m)).Interval = 800;
             Ui.Sql("update teacher set xx_num=1,zf_num=2 where name='记录测试师计时'");
             // While the window's thread is busy the tick waits for it, and touches no counter.
             System.Threading.Thread.Sleep(1000);
@@ -320,7 +320,7 @@ namespace Tests
         public void Exit_menu_stops_the_timer_and_closes_the_program()
         {
             main m = StartTests.Login("管理员", "admin123");
-            var timer = (System.Timers.Timer)typeof(main).GetField("t", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).GetValue(m);
+            var timer = (System.Timers.Timer)typeof(main).GetField("tixing_timer", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).GetValue(m);
             Assert.True(timer.Enabled);
             // Application.Exit closes and disposes every open form; under Mono it does not end the test runner.
             ((ToolStripMenuItem)typeof(main).GetField("退出ToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m)).PerformClick();

@@ -11,12 +11,12 @@ namespace WindowsFormsApplication1.DataClass
             return sum is System.DBNull ? 0 : System.Convert.ToDecimal(sum);
         }
 
-        public static decimal zj_done_tour(int id)
+        public static decimal zj_done_hour(int id)
         {
             return done_hour(id, "中教");
         }
 
-        public static decimal wj_done_tour(int id)
+        public static decimal wj_done_hour(int id)
         {
             return done_hour(id, "外教");
         }
