@@ -726,12 +726,12 @@ namespace WindowsFormsApplication1
                     {
 
 
-                        for (int rointo = 0; rointo < dataGridView_noqianyue.Rows.Count; rointo++)
+                        for (int i = 0; i < dataGridView_noqianyue.Rows.Count; i++)
                         {
                             // Students whose status is "5不合格" or "4长期" are skipped.
-                            if (dataGridView_noqianyue.Rows[rointo].Cells[2].Value.ToString().Trim() != "5不合格" && dataGridView_noqianyue.Rows[rointo].Cells[2].Value.ToString().Trim() != "4长期")
+                            if (dataGridView_noqianyue.Rows[i].Cells[2].Value.ToString().Trim() != "5不合格" && dataGridView_noqianyue.Rows[i].Cells[2].Value.ToString().Trim() != "4长期")
                             {
-                                stu_name_date = dataGridView_noqianyue.Rows[rointo].Cells[0].Value.ToString().Trim();
+                                stu_name_date = dataGridView_noqianyue.Rows[i].Cells[0].Value.ToString().Trim();
                                 sql = "select max(time) from student_huifang where name='" + sql_str(stu_name_date) + "'";
                                 DataSet ds_stu_date = DataClass.DBoperate.getdataset(sql);
                                 ds_stu_date.Dispose();
@@ -753,13 +753,13 @@ namespace WindowsFormsApplication1
                                             TimeSpan ts = ts11.Subtract(ts22).Duration();
                                             if (ts.Days >= huifang_day)
                                             {
-                                                dataGridView_noqianyue.Rows[rointo].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
+                                                dataGridView_noqianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
                                             }
 
                                         }
                                         else
                                         {
-                                            dataGridView_noqianyue.Rows[rointo].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
+                                            dataGridView_noqianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
                                         }
                                     }
                                 }
@@ -779,12 +779,12 @@ namespace WindowsFormsApplication1
                     {
 
 
-                        for (int rointo = 0; rointo < dataGridView_qianyue.Rows.Count; rointo++)
+                        for (int i = 0; i < dataGridView_qianyue.Rows.Count; i++)
                         {
                             // Only rows whose status is exactly "已签约" are checked.
-                            if (dataGridView_qianyue.Rows[rointo].Cells[2].Value.ToString().Trim() == "已签约")
+                            if (dataGridView_qianyue.Rows[i].Cells[2].Value.ToString().Trim() == "已签约")
                             {
-                                stu_name_date = dataGridView_qianyue.Rows[rointo].Cells[0].Value.ToString().Trim();
+                                stu_name_date = dataGridView_qianyue.Rows[i].Cells[0].Value.ToString().Trim();
                                 sql = "select max(time) from student_WAhuifang where name='" + sql_str(stu_name_date) + "'";
                                 DataSet ds_stu_date = DataClass.DBoperate.getdataset(sql);
                                 ds_stu_date.Dispose();
@@ -800,17 +800,17 @@ namespace WindowsFormsApplication1
                                             TimeSpan ts = ts11.Subtract(ts22).Duration();
                                             if (ts.Days >= huifang_day)
                                             {
-                                                dataGridView_qianyue.Rows[rointo].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
+                                                dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
                                                 // Signed students whose last follow-up is too old
                                                 // are also painted in column 12. Students with no
                                                 // follow-up are painted in column 1 only.
-                                                dataGridView_qianyue.Rows[rointo].Cells[12].Style.BackColor = Color.FromArgb(242, 102, 102);
+                                                dataGridView_qianyue.Rows[i].Cells[12].Style.BackColor = Color.FromArgb(242, 102, 102);
                                             }
 
                                         }
                                         else
                                         {
-                                            dataGridView_qianyue.Rows[rointo].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
+                                            dataGridView_qianyue.Rows[i].Cells[1].Style.BackColor = Color.FromArgb(242, 102, 102);
                                         }
                                     }
                                 }

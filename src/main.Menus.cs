@@ -538,7 +538,7 @@ namespace WindowsFormsApplication1
                   // The shared query is replaced by one limited to students where the current
                   // teacher is consulting or copy-writing teacher, and later loads keep using it
                   // until quanxian_check rebuilds it.
-                  string safe_name = teachername == null ? null : teachername.Replace("'", "''");
+                  string safe_name = sql_str(teachername);
                   mysql = "select name as '姓名',chuguoshijian as '出国时间',kehuleixing as '留学签约',zxteacher as '咨询老师',wateacher as '文案老师',school_type as '服务类型',yuanxiao_type as '院校类型',shouke as '授课语言',laiyuan1 as '来源',showdate as '录入日期',laiyuan as '录入老师',jnqianyue_date as '境内签约时间',last_modify_time as '最后修改' from student_base where (wateacher='" + safe_name + "' or zxteacher='" + safe_name + "' or wateacher2='" + safe_name + "')";
                 }
             }
