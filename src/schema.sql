@@ -6,7 +6,7 @@
 -- stubs/SqlServer (the SQL Server stand-in) runs this script when the database is missing or the script changed:
 -- a statement ends with `;` at the end of a line (or at a line holding only GO).
 
--- ===== student_base: select * read by position 0..81 (main.FeesSigning.cs:544-635) =====
+-- ===== student_base: select * read by position 0..81 (main.FeesSigning.cs:532-621) =====
 CREATE TABLE student_base (
     name               nvarchar(50),    -- 0
     sex                nvarchar(10),    -- 1  placeholder name
@@ -166,7 +166,7 @@ CREATE TABLE student_total_fee (
     dxqt_time        nvarchar(50)    -- 69
 );
 
--- ===== student_fee: select * then reader column 34 = remark (main.FeesSigning.cs:40-49) =====
+-- ===== student_fee: select * then reader column 34 = remark (main.FeesSigning.cs:31-41) =====
 CREATE TABLE student_fee (
     name     nvarchar(50),            -- 0 (position assumed)
     fee_c01  nvarchar(50), fee_c02 nvarchar(50), fee_c03 nvarchar(50), fee_c04 nvarchar(50),
@@ -181,7 +181,7 @@ CREATE TABLE student_fee (
     shuoming nvarchar(4000)           -- 34
 );
 
--- ===== student_account: select * read 1..12 (main.AccountsTraining.cs:234-254) =====
+-- ===== student_account: select * read 1..12 (main.AccountsTraining.cs:233-253) =====
 CREATE TABLE student_account (
     name nvarchar(50),                                   -- 0 (position assumed)
     yt1 nvarchar(50), id1 nvarchar(100), pw1 nvarchar(100),  -- 1..3
