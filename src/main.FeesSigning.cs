@@ -350,7 +350,7 @@ namespace WindowsFormsApplication1
                 qianyue.stu_name = stu_name;
                 qianyue.stu_name_all = new string[0];
                 frm.ShowDialog();
-                // Runs after the modal dialog closes, so the qianyue_change/2/3 values it reads are the
+                // Runs after the modal dialog closes, so the qianyue_change/type/state values it reads are the
                 // ones the dialog left.
                 qianyue_changeselect();
             }
